@@ -1,0 +1,249 @@
+using System;
+using System.Collections.Generic;
+using System.Data.Common;
+using System.Data.SQLite;
+using System.Data.Objects;
+using System.Data;
+using System.Linq;
+namespace appDataAccess.Extensions
+{
+    /// <summary>
+    /// Extension class for executing stored procedures
+    /// </summary>
+    internal static class ExtensionDA
+    {
+        /// <summary>
+        /// Executes the stored procedure against the store connection of the context,
+        /// opening the connection if it is closed
+        /// </summary>
+        /// <param name="objectContext">The object context.</param>
+        /// <param name="command">The command.</param>
+        /// <param name="parameters">The parameters.</param>
+        /// <returns></returns>
+        public static IDataReader ExecuteStoredProcedure(this ObjectContext objectContext, string command, params object[] parameters)
+        {
+            // The store connection is the provider connection under the entity connection; this
+            // cast assumes the context was built on an EntityConnection.
+            var connection = ((System.Data.EntityClient.EntityConnection)objectContext.Connection).StoreConnection;
+            // Records whether this call opened the connection. The flag is not used again, so the
+            // connection stays open after the call returns.
+            bool weopenedIt = connection.State == ConnectionState.Closed;
+
+            if (weopenedIt) connection.Open();
+
+            // This cast assumes the store provider is System.Data.SQLite; any other provider
+            // throws InvalidCastException here.
+            SQLiteConnection conn = (SQLiteConnection)connection;
+             
+            SQLiteCommand cmd = new SQLiteCommand(command,conn); 
+            
+            cmd.CommandType = CommandType.StoredProcedure;
+             
+            // A freshly built command has no parameters, so removing index 0 throws unless the
+            // collection already holds one. Everything below depends on this line succeeding.
+            cmd.Parameters.RemoveAt(0);
+
+             
+            // This snapshot of the parameters is taken but never read afterwards.
+            SQLiteParameter[] cmdParameterArray = new SQLiteParameter[cmd.Parameters.Count];
+            cmd.Parameters.CopyTo(cmdParameterArray, 0);
+
+            
+            // Values are matched to command parameters by position, so the arguments must follow
+            // the command's parameter order. More arguments than parameters throws on the index.
+            for (long i = 0; i < parameters.Count(); i++)
+            {
+                // A null argument is sent as DBNull.Value so the provider writes a database NULL.
+                if (parameters[i] == null)
+                {
+                    cmd.Parameters[(int)i].Value = DBNull.Value;
+                }
+                else
+                {
+                    cmd.Parameters[(int)i].Value = parameters[i];
+                }
+
+            }
+            // The reader depends on the open connection, so the caller must not close the
+            // context's connection before it finishes reading.
+            return cmd.ExecuteReader(); 
+        }
+
+        /// <summary>
+        /// Method to overload ExecuteStoredProcedure to output parameter values
+        /// </summary>
+        /// <param name="objectContext"></param>
+        /// <param name="command"></param>
+        /// <param name="outputParams"></param>
+        /// <param name="parameters"></param>
+        /// <returns></returns>
+        public static IDataReader ExecuteStoredProcedure(this ObjectContext objectContext, string command, out Dictionary<string, DbParameter> outputParams, params object[] parameters)
+        {
+            var connection = ((System.Data.EntityClient.EntityConnection)objectContext.Connection).StoreConnection;
+            bool weopenedIt = connection.State == ConnectionState.Closed;
+
+            if (weopenedIt) connection.Open();
+
+            SQLiteConnection conn = (SQLiteConnection)connection;
+             
+            SQLiteCommand cmd = new SQLiteCommand(command,conn); 
+            
+            cmd.CommandType = CommandType.StoredProcedure;
+             
+            // Same RemoveAt(0) precondition as the first overload: the collection must already
+            // hold a parameter.
+            cmd.Parameters.RemoveAt(0);
+
+             
+            SQLiteParameter[] cmdParameterArray = new SQLiteParameter[cmd.Parameters.Count];
+            cmd.Parameters.CopyTo(cmdParameterArray, 0);
+
+            // The dictionary holds the parameter objects themselves rather than copies of their
+            // values, so values filled in during execution can be read from them.
+            outputParams = new Dictionary<string, DbParameter>();
+            for (int i = 0; i < parameters.Count(); i++)
+            {
+                // Direction is read from the existing parameter; only Output and InputOutput
+                // parameters are collected, keyed by name, and a repeated name throws.
+                SQLiteParameter sqlp = cmd.Parameters[i];
+                if (sqlp.Direction == System.Data.ParameterDirection.Output || sqlp.Direction == System.Data.ParameterDirection.InputOutput)
+                {
+                    outputParams.Add(sqlp.ParameterName, sqlp);
+                }
+                // Unlike the first overload, null is assigned as is and not turned into
+                // DBNull.Value.
+                cmd.Parameters[i].Value = parameters[i];
+
+            }
+            return cmd.ExecuteReader(); 
+        }
+
+        /// <summary>
+        /// Executes the stored procedure and returns the result as a data table
+        /// </summary>
+        /// <param name="objectContext"></param>
+        /// <param name="command"></param>
+        /// <param name="parameters"></param>
+        /// <returns></returns>
+        public static DataTable ExecuteStoredProcedureDataTable(this ObjectContext objectContext, string command, params object[] parameters)
+        {
+            var connection = ((System.Data.EntityClient.EntityConnection)objectContext.Connection).StoreConnection;
+            bool weopenedIt = connection.State == ConnectionState.Closed;
+
+            if (weopenedIt) connection.Open();
+
+            SQLiteConnection conn = (SQLiteConnection)connection;
+             
+            SQLiteCommand cmd = new SQLiteCommand(command,conn); 
+            
+            cmd.CommandType = CommandType.StoredProcedure;
+             
+            cmd.Parameters.RemoveAt(0);
+
+             
+            SQLiteParameter[] cmdParameterArray = new SQLiteParameter[cmd.Parameters.Count];
+            cmd.Parameters.CopyTo(cmdParameterArray, 0);
+
+            
+            for (long i = 0; i < parameters.Count(); i++)
+            {
+                if (parameters[i] == null)
+                {
+                    cmd.Parameters[(int)i].Value = DBNull.Value;
+                }
+                else
+                {
+                    cmd.Parameters[(int)i].Value = parameters[i];
+                }
+
+            }
+
+            // The adapter runs the command and loads every row into memory, so the result no
+            // longer needs the connection.
+            DataTable dt = new DataTable();
+            SQLiteDataAdapter adapter = new SQLiteDataAdapter(cmd);
+            adapter.Fill(dt);
+            return dt;
+        }
+
+ 
+        public static void ExecuteStoredProcNonQuery(this ObjectContext objectContext, string command, params object[] parameters)
+        {
+            var connection = ((System.Data.EntityClient.EntityConnection)objectContext.Connection).StoreConnection;
+            bool weopenedIt = connection.State == ConnectionState.Closed;
+
+            if (weopenedIt) connection.Open();
+
+            SQLiteConnection conn = (SQLiteConnection)connection;
+             
+            SQLiteCommand cmd = new SQLiteCommand(command,conn); 
+            
+            cmd.CommandType = CommandType.StoredProcedure;
+             
+            cmd.Parameters.RemoveAt(0);
+
+             
+            SQLiteParameter[] cmdParameterArray = new SQLiteParameter[cmd.Parameters.Count];
+            cmd.Parameters.CopyTo(cmdParameterArray, 0);
+
+            for (long i = 0; i < parameters.Count(); i++)
+            {
+                // Null arguments are passed through unchanged here rather than replaced by
+                // DBNull.Value.
+                cmd.Parameters[(int)i].Value = parameters[i];
+
+            }
+            cmd.ExecuteNonQuery(); 
+        }
+
+        public static string ExecuteStoredProcScalar(this ObjectContext objectContext, string command, params object[] parameters)
+        {
+            string sout=string.Empty;
+            var connection = ((System.Data.EntityClient.EntityConnection)objectContext.Connection).StoreConnection;
+            bool weopenedIt = connection.State == ConnectionState.Closed;
+
+            if (weopenedIt) connection.Open();
+
+            SQLiteConnection conn = (SQLiteConnection)connection;
+             
+            SQLiteCommand cmd = new SQLiteCommand(command,conn); 
+            
+            cmd.CommandType = CommandType.StoredProcedure;
+             
+            cmd.Parameters.RemoveAt(0);
+
+             
+            SQLiteParameter[] cmdParameterArray = new SQLiteParameter[cmd.Parameters.Count];
+            cmd.Parameters.CopyTo(cmdParameterArray, 0);
+
+            for (int i = 0; i < parameters.Count(); i++)
+            {
+                cmd.Parameters[i].Value = parameters[i];
+
+            }
+            // Convert.ToString gives an empty string for a null result and for DBNull.Value, so an
+            // empty string may also mean "no row".
+            sout = Convert.ToString(cmd.ExecuteScalar());
+            return sout;
+        }
+        public static IDataReader ExecuteQuery(this ObjectContext objectContext, string query,
+            Dictionary<string, object> parameters)
+        {
+            var connection = ((System.Data.EntityClient.EntityConnection)objectContext.Connection).StoreConnection;
+            bool weopenedIt = connection.State == ConnectionState.Closed;
+            if (weopenedIt) connection.Open();
+            var conn = (SQLiteConnection)connection;
+            SQLiteCommand cmd = new SQLiteCommand(query,conn);
+            cmd.CommandType = CommandType.Text;
+  
+            // Keys are used directly as parameter names and must match the placeholders in the
+            // query text, including any prefix.
+            foreach (var paramKvp in parameters)
+            {
+                // AddWithValue infers each parameter's type from the runtime type of its value.
+                cmd.Parameters.AddWithValue(paramKvp.Key,paramKvp.Value);
+            }
+            return cmd.ExecuteReader();
+        }
+    }
+}
