@@ -15,39 +15,39 @@ namespace appBusinessEntity
             /// <summary>
             /// Dominio Tipo de Documento
             /// </summary>
-            public static long TipoDocumento = 3;
+            public const long TipoDocumento = 3;
             /// <summary>
             /// Dominio Movimiento Ingreso
             /// </summary>
-            public static long MovimientoIngreso = 4;
+            public const long MovimientoIngreso = 4;
             /// <summary>
             /// Dominio Movimiento Egreso
             /// </summary>
-            public static long MovimientoEgreso = 5;
+            public const long MovimientoEgreso = 5;
             /// <summary>
             /// Dominio Tipo de Movimiento
             /// </summary>
-            public static long TipoMovimiento = 6;
+            public const long TipoMovimiento = 6;
             /// <summary>
             /// Dominio Moneda
             /// </summary>
-            public static long Monedas = 7;
+            public const long Monedas = 7;
             /// <summary>
             /// Dominio de Billetes en Soles
             /// </summary>
-            public static long BilletesSoles = 8;
+            public const long BilletesSoles = 8;
             /// <summary>
             /// Dominio de Billetes en Dólares
             /// </summary>
-            public static long BilletesDolares = 9;
+            public const long BilletesDolares = 9;
             /// <summary>
             /// Dominio de Tipo de Pago
             /// </summary>
-            public static long TipoPago = 10;
+            public const long TipoPago = 10;
             /// <summary>
             /// Dominio de Documentos de Compra
             /// </summary>
-            public static long DocumentoCompra = 11;
+            public const long DocumentoCompra = 11;
         }
 
         /// <summary>
@@ -58,19 +58,19 @@ namespace appBusinessEntity
             /// <summary>
             /// Tipo de Pago en Soles
             /// </summary>
-            public static long Soles = 1;
+            public const long Soles = 1;
             /// <summary>
             /// Tipo de Pago en Dólares
             /// </summary>
-            public static long Dolares = 2;
+            public const long Dolares = 2;
             /// <summary>
             /// Tipo de Pago con Tarjeta Visa
             /// </summary>
-            public static long Visa = 3;
+            public const long Visa = 3;
             /// <summary>
             /// Tipo de Pago con Tarjeta Master Card
             /// </summary>
-            public static long MasterCard = 4;
+            public const long MasterCard = 4;
         }
 
         /// <summary>
@@ -81,11 +81,11 @@ namespace appBusinessEntity
             /// <summary>
             /// Tipo de Movimiento Ingreso
             /// </summary>
-            public static long Ingreso = 1;
+            public const long Ingreso = 1;
             /// <summary>
             /// Tipo de Movimiento Egreso
             /// </summary>
-            public static long Egreso = 2;
+            public const long Egreso = 2;
         }
 
         /// <summary>
@@ -96,15 +96,15 @@ namespace appBusinessEntity
             /// <summary>
             /// Tipo de Documento Ticket
             /// </summary>
-            public static long Ticket = 1;
+            public const long Ticket = 1;
             /// <summary>
             /// Tipo de Documento Boleta
             /// </summary>
-            public static long Boleta = 2;
+            public const long Boleta = 2;
             /// <summary>
             /// Tipo de Documento Factura
             /// </summary>
-            public static long Factura = 3;
+            public const long Factura = 3;
         }
 
         /// <summary>
@@ -115,23 +115,23 @@ namespace appBusinessEntity
             /// <summary>
             /// Admin Rol
             /// </summary>
-            public static long Admin = 1;
+            public const long Admin = 1;
             /// <summary>
             /// Caja Rol
             /// </summary>
-            public static long Caja = 2;
+            public const long Caja = 2;
             /// <summary>
             /// Rol Gerencia
             /// </summary>
-            public static long Gerencia = 3;
+            public const long Gerencia = 3;
             /// <summary>
             /// Rol Cocina
             /// </summary>
-            public static long Cocina = 4;
+            public const long Cocina = 4;
             /// <summary>
             /// Rol Mozo
             /// </summary>
-            public static long Mozo = 5;
+            public const long Mozo = 5;
         }
 
         /// <summary>
@@ -142,11 +142,11 @@ namespace appBusinessEntity
             /// <summary>
             /// Estado Meza Disponible
             /// </summary>
-            public static long Disponible = 1;
+            public const long Disponible = 1;
             /// <summary>
             /// Estado Meza Ocupada
             /// </summary>
-            public static long Ocupada = 2;
+            public const long Ocupada = 2;
         }
 
         /// <summary>
@@ -157,15 +157,15 @@ namespace appBusinessEntity
             /// <summary>
             /// Opción Insertar
             /// </summary>
-            public static long Insertar = 1;
+            public const long Insertar = 1;
             /// <summary>
             /// Opcion Actualizar
             /// </summary>
-            public static long Actualizar = 2;
+            public const long Actualizar = 2;
             /// <summary>
             /// Opcion Eliminar
             /// </summary>
-            public static long Eliminar = 3;            
+            public const long Eliminar = 3;            
         }
 
         /// <summary>
@@ -176,15 +176,15 @@ namespace appBusinessEntity
             /// <summary>
             /// Estado Creado Para Cocina
             /// </summary>
-            public static long Creado = 1;
+            public const long Creado = 1;
             /// <summary>
             /// Estado En Preparación Para Cocina
             /// </summary>
-            public static long EnPreparacion = 2;
+            public const long EnPreparacion = 2;
             /// <summary>
             /// Estado Despachado para Cocina
             /// </summary>
-            public static long Despachado = 3;
+            public const long Despachado = 3;
         }
 
         /// <summary>
@@ -195,11 +195,11 @@ namespace appBusinessEntity
             /// <summary>
             /// Estado Activo
             /// </summary>
-            public static long Activo = 1;
+            public const long Activo = 1;
             /// <summary>
             /// Estado Inactivo
             /// </summary>
-            public static long Inactivo = 0;
+            public const long Inactivo = 0;
         }
 
         /// <summary>
@@ -210,11 +210,11 @@ namespace appBusinessEntity
             /// <summary>
             /// Estado Caja Abierta
             /// </summary>
-            public static Boolean Abierta = true;
+            public const Boolean Abierta = true;
             /// <summary>
             /// Estado Caja Cerrada
             /// </summary>
-            public static Boolean Cerrada = false;
+            public const Boolean Cerrada = false;
         }
     }
 }

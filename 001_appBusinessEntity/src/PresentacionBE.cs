@@ -172,6 +172,9 @@ namespace appBusinessEntity
     public class ListaPresentacionBE : List<PresentacionBE>
     { public ListaPresentacionBE() { } }
 
+    public class Item
+    { public Item() { } }
+
     public class ListItem : List<Item>
     { public ListItem() { } }
 }

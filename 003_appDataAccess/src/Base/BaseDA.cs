@@ -42,6 +42,15 @@ namespace appDataAccess.Base
             }
         }
 
+        /// <summary>
+        /// Drops the context after a failed execution, so the next call on this DA starts with a
+        /// fresh one instead of retrying the pending changes.
+        /// </summary>
+        protected void TemoralEjecucion()
+        {
+            Dispose(true);
+        }
+
         public void Dispose(bool disposing)
         {
             if (disposing)

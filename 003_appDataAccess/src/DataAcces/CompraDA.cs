@@ -1,11 +1,10 @@
 using System;
 using System.Linq;
 using System.Security;
-using System.Data.Objects;
+using System.Data.Entity.Core.Objects;
 using System.Linq.Expressions;
 using appDataAccess.Modelo;
 using appBusinessEntity;
-using appDataAccess.Application;
 using appDataAccess.Base;
 
 namespace appDataAccess.DataAcces

@@ -3,10 +3,10 @@ using System.Linq;
 using appBusinessEntity;
 using appDataAccess.Base;
 using appDataAccess.Modelo;
-using System.Data.Objects.DataClasses;
+using System.Data.Entity.Core.Objects.DataClasses;
 using System.ComponentModel.DataAnnotations;
 using System.Xml.Serialization;
-using System.Data.Objects;
+using System.Data.Entity.Core.Objects;
 
 namespace appDataAccess.DataAcces
 {
@@ -32,7 +32,7 @@ namespace appDataAccess.DataAcces
                 // example, with existing items 1, 2 and 3 the new payment gets 4.
                 itemId = (Entidades.Pago
                                 .Where(t => t.IdPedido == oPagoBE.IdPedido)
-                                .Select(t => t.ItemId).Max() + 1) ?? 1;
+                                .Select(t => (long?)t.ItemId).Max() + 1) ?? 1;
                 item.ItemId = long.Parse(itemId.ToString());
                 item.MontoPago = oPagoBE.MontoPago;
                 item.TipoPago = oPagoBE.TipoPago;

@@ -4,10 +4,10 @@ using System.Linq;
 using appBusinessEntity;
 using appDataAccess.Base;
 using appDataAccess.Modelo;
-using System.Data.Objects.DataClasses;
+using System.Data.Entity.Core.Objects.DataClasses;
 using System.ComponentModel.DataAnnotations;
 using System.Xml.Serialization;
-using System.Data.Objects;
+using System.Data.Entity.Core.Objects;
 
 namespace appDataAccess.DataAcces
 {

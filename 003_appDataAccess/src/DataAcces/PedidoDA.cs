@@ -1,17 +1,15 @@
 using System;
 using System.Linq;
 using System.Security;
-using System.Data.Objects;
+using System.Data.Entity.Core.Objects;
 using System.Linq.Expressions;
 using System.Data.SqlClient;
 using System.Data;
 using System.Data.Common;
 using appDataAccess.Modelo;
 using appBusinessEntity;
-using appDataAccess.Application;
 using appDataAccess.Base;
 using appDataAccess.Extensions;
-using appDataAccess.Utility;
 
 namespace appDataAccess.DataAcces
 {

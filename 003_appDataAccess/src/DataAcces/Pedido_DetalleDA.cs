@@ -5,7 +5,7 @@ using System.Linq;
 using appBusinessEntity;
 using appDataAccess.Modelo;
 using appDataAccess.Base;
-using System.Data.Objects;
+using System.Data.Entity.Core.Objects;
 
 namespace appDataAccess.DataAcces
 {

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Data.Objects;
+using System.Data.Entity.Core.Objects;
 using appBusinessEntity;
 using appDataAccess.Modelo;
 using appDataAccess.Base;

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data.Common;
 using System.Data.SQLite;
-using System.Data.Objects;
+using System.Data.Entity.Core.Objects;
 using System.Data;
 using System.Linq;
 namespace appDataAccess.Extensions
@@ -24,7 +24,7 @@ namespace appDataAccess.Extensions
         {
             // The store connection is the provider connection under the entity connection; this
             // cast assumes the context was built on an EntityConnection.
-            var connection = ((System.Data.EntityClient.EntityConnection)objectContext.Connection).StoreConnection;
+            var connection = ((System.Data.Entity.Core.EntityClient.EntityConnection)objectContext.Connection).StoreConnection;
             // Records whether this call opened the connection. The flag is not used again, so the
             // connection stays open after the call returns.
             bool weopenedIt = connection.State == ConnectionState.Closed;
@@ -79,7 +79,7 @@ namespace appDataAccess.Extensions
         /// <returns></returns>
         public static IDataReader ExecuteStoredProcedure(this ObjectContext objectContext, string command, out Dictionary<string, DbParameter> outputParams, params object[] parameters)
         {
-            var connection = ((System.Data.EntityClient.EntityConnection)objectContext.Connection).StoreConnection;
+            var connection = ((System.Data.Entity.Core.EntityClient.EntityConnection)objectContext.Connection).StoreConnection;
             bool weopenedIt = connection.State == ConnectionState.Closed;
 
             if (weopenedIt) connection.Open();
@@ -127,7 +127,7 @@ namespace appDataAccess.Extensions
         /// <returns></returns>
         public static DataTable ExecuteStoredProcedureDataTable(this ObjectContext objectContext, string command, params object[] parameters)
         {
-            var connection = ((System.Data.EntityClient.EntityConnection)objectContext.Connection).StoreConnection;
+            var connection = ((System.Data.Entity.Core.EntityClient.EntityConnection)objectContext.Connection).StoreConnection;
             bool weopenedIt = connection.State == ConnectionState.Closed;
 
             if (weopenedIt) connection.Open();
@@ -169,7 +169,7 @@ namespace appDataAccess.Extensions
  
         public static void ExecuteStoredProcNonQuery(this ObjectContext objectContext, string command, params object[] parameters)
         {
-            var connection = ((System.Data.EntityClient.EntityConnection)objectContext.Connection).StoreConnection;
+            var connection = ((System.Data.Entity.Core.EntityClient.EntityConnection)objectContext.Connection).StoreConnection;
             bool weopenedIt = connection.State == ConnectionState.Closed;
 
             if (weopenedIt) connection.Open();
@@ -199,7 +199,7 @@ namespace appDataAccess.Extensions
         public static string ExecuteStoredProcScalar(this ObjectContext objectContext, string command, params object[] parameters)
         {
             string sout=string.Empty;
-            var connection = ((System.Data.EntityClient.EntityConnection)objectContext.Connection).StoreConnection;
+            var connection = ((System.Data.Entity.Core.EntityClient.EntityConnection)objectContext.Connection).StoreConnection;
             bool weopenedIt = connection.State == ConnectionState.Closed;
 
             if (weopenedIt) connection.Open();
@@ -229,7 +229,7 @@ namespace appDataAccess.Extensions
         public static IDataReader ExecuteQuery(this ObjectContext objectContext, string query,
             Dictionary<string, object> parameters)
         {
-            var connection = ((System.Data.EntityClient.EntityConnection)objectContext.Connection).StoreConnection;
+            var connection = ((System.Data.Entity.Core.EntityClient.EntityConnection)objectContext.Connection).StoreConnection;
             bool weopenedIt = connection.State == ConnectionState.Closed;
             if (weopenedIt) connection.Open();
             var conn = (SQLiteConnection)connection;

@@ -2,7 +2,7 @@
 
 using System;
 using System.ComponentModel;
-using System.Data.Objects.DataClasses;
+using System.Data.Entity.Core.Objects.DataClasses;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 
@@ -14,9 +14,9 @@ namespace appDataAccess.Modelo
 	/// No Metadata Documentation available.
 	/// </summary>
 	[Serializable()]
-	[System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="RestaurantModel", Name="Option_Rol")]
+	[System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="RestaurantModel", Name="Option_Rol")]
 	[System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-	public class Option_Rol : System.Data.Objects.DataClasses.EntityObject
+	public class Option_Rol : System.Data.Entity.Core.Objects.DataClasses.EntityObject
 	{
 		#region Factory Method
 		

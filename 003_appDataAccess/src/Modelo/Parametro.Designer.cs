@@ -2,7 +2,7 @@
 
 using System;
 using System.ComponentModel;
-using System.Data.Objects.DataClasses;
+using System.Data.Entity.Core.Objects.DataClasses;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 
@@ -14,9 +14,9 @@ namespace appDataAccess.Modelo
 	/// No Metadata Documentation available.
 	/// </summary>
 	[Serializable()]
-	[System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="RestaurantModel", Name="Parametro")]
+	[System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="RestaurantModel", Name="Parametro")]
 	[System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-	public class Parametro : System.Data.Objects.DataClasses.EntityObject
+	public class Parametro : System.Data.Entity.Core.Objects.DataClasses.EntityObject
 	{
 		#region Factory Method
 		

@@ -9,10 +9,10 @@ namespace appDataAccess.Modelo
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="RestaurantModel", Name="Proveedor")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="RestaurantModel", Name="Proveedor")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class Proveedor : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class Proveedor : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         /// <summary>
         /// Create a new Proveedor object.
@@ -37,7 +37,7 @@ namespace appDataAccess.Modelo
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public long IdProveedor
         {
@@ -51,7 +51,7 @@ namespace appDataAccess.Modelo
                 {
                     OnIdProveedorChanging(value);
                     ReportPropertyChanging("IdProveedor");
-                    _IdProveedor = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _IdProveedor = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("IdProveedor");
                     OnIdProveedorChanged();
                 }
@@ -64,7 +64,7 @@ namespace appDataAccess.Modelo
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string RazonSocial
         {
@@ -76,7 +76,7 @@ namespace appDataAccess.Modelo
             {
                 OnRazonSocialChanging(value);
                 ReportPropertyChanging("RazonSocial");
-                _RazonSocial = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _RazonSocial = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("RazonSocial");
                 OnRazonSocialChanged();
             }
@@ -88,7 +88,7 @@ namespace appDataAccess.Modelo
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string RUC
         {
@@ -100,7 +100,7 @@ namespace appDataAccess.Modelo
             {
                 OnRUCChanging(value);
                 ReportPropertyChanging("RUC");
-                _RUC = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _RUC = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("RUC");
                 OnRUCChanged();
             }
@@ -112,7 +112,7 @@ namespace appDataAccess.Modelo
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string Direccion
         {
@@ -124,7 +124,7 @@ namespace appDataAccess.Modelo
             {
                 OnDireccionChanging(value);
                 ReportPropertyChanging("Direccion");
-                _Direccion = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Direccion = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Direccion");
                 OnDireccionChanged();
             }
@@ -136,7 +136,7 @@ namespace appDataAccess.Modelo
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string Contacto
         {
@@ -148,7 +148,7 @@ namespace appDataAccess.Modelo
             {
                 OnContactoChanging(value);
                 ReportPropertyChanging("Contacto");
-                _Contacto = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Contacto = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Contacto");
                 OnContactoChanged();
             }
@@ -160,7 +160,7 @@ namespace appDataAccess.Modelo
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string Telefonos
         {
@@ -172,7 +172,7 @@ namespace appDataAccess.Modelo
             {
                 OnTelefonosChanging(value);
                 ReportPropertyChanging("Telefonos");
-                _Telefonos = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Telefonos = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Telefonos");
                 OnTelefonosChanged();
             }
@@ -184,7 +184,7 @@ namespace appDataAccess.Modelo
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public long UserIdCrea
         {
@@ -196,7 +196,7 @@ namespace appDataAccess.Modelo
             {
                 OnUserIdCreaChanging(value);
                 ReportPropertyChanging("UserIdCrea");
-                _UserIdCrea = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _UserIdCrea = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("UserIdCrea");
                 OnUserIdCreaChanged();
             }
@@ -208,7 +208,7 @@ namespace appDataAccess.Modelo
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<long> UserIdActua
         {
@@ -220,7 +220,7 @@ namespace appDataAccess.Modelo
             {
                 OnUserIdActuaChanging(value);
                 ReportPropertyChanging("UserIdActua");
-                _UserIdActua = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _UserIdActua = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("UserIdActua");
                 OnUserIdActuaChanged();
             }
@@ -232,7 +232,7 @@ namespace appDataAccess.Modelo
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.DateTime FechaCrea
         {
@@ -244,7 +244,7 @@ namespace appDataAccess.Modelo
             {
                 OnFechaCreaChanging(value);
                 ReportPropertyChanging("FechaCrea");
-                _FechaCrea = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _FechaCrea = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("FechaCrea");
                 OnFechaCreaChanged();
             }
@@ -256,7 +256,7 @@ namespace appDataAccess.Modelo
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.DateTime> FechaActua
         {
@@ -268,7 +268,7 @@ namespace appDataAccess.Modelo
             {
                 OnFechaActuaChanging(value);
                 ReportPropertyChanging("FechaActua");
-                _FechaActua = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _FechaActua = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("FechaActua");
                 OnFechaActuaChanged();
             }
@@ -284,21 +284,21 @@ namespace appDataAccess.Modelo
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("RestaurantModel", "FK_Compra_0", "Compra")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("RestaurantModel", "FK_Compra_0", "Compra")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<Compra> Compra
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<Compra> Compra
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedCollection<Compra>("RestaurantModel.FK_Compra_0", "Compra");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedCollection<Compra>("RestaurantModel.FK_Compra_0", "Compra");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedCollection<Compra>("RestaurantModel.FK_Compra_0", "Compra", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedCollection<Compra>("RestaurantModel.FK_Compra_0", "Compra", value);
                 }
             }
         }

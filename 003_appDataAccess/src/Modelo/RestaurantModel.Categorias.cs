@@ -1,5 +1,5 @@
 using System;
-using System.Data.Objects.DataClasses;
+using System.Data.Entity.Core.Objects.DataClasses;
 
 namespace appDataAccess.Modelo
 {
@@ -8,10 +8,10 @@ namespace appDataAccess.Modelo
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="RestaurantModel", Name="Categorias")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="RestaurantModel", Name="Categorias")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class Categorias : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class Categorias : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         /// <summary>
         /// Create a new Categorias object.
@@ -32,7 +32,7 @@ namespace appDataAccess.Modelo
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int64 IdCategoria
         {
@@ -53,7 +53,7 @@ namespace appDataAccess.Modelo
                     // the new value.
                     OnIdCategoriaChanging(value);
                     ReportPropertyChanging("IdCategoria");
-                    _IdCategoria = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _IdCategoria = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("IdCategoria");
                     OnIdCategoriaChanged();
                 }
@@ -70,7 +70,7 @@ namespace appDataAccess.Modelo
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Descripcion
         {
@@ -86,7 +86,7 @@ namespace appDataAccess.Modelo
                 ReportPropertyChanging("Descripcion");
                 // The false flag makes SetValidValue reject null, which matches IsNullable=false.
                 // Descripcion can be changed but never cleared to null.
-                _Descripcion = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _Descripcion = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("Descripcion");
                 OnDescripcionChanged();
             }
@@ -98,7 +98,7 @@ namespace appDataAccess.Modelo
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Byte[] Imagen
         {
@@ -123,7 +123,7 @@ namespace appDataAccess.Modelo
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.DateTime> FechaCrea
         {
@@ -149,7 +149,7 @@ namespace appDataAccess.Modelo
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.DateTime> FechaActua
         {
@@ -173,7 +173,7 @@ namespace appDataAccess.Modelo
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Int64> UserIdCrea
         {
@@ -197,7 +197,7 @@ namespace appDataAccess.Modelo
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Int64> UserIdActua
         {
@@ -223,18 +223,18 @@ namespace appDataAccess.Modelo
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("RestaurantModel", "FK_Platos_0", "Platos")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("RestaurantModel", "FK_Platos_0", "Platos")]
         [global::System.Xml.Serialization.XmlIgnore]
         [global::System.Xml.Serialization.SoapIgnore]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<global::appDataAccess.Modelo.Platos> Platos
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<global::appDataAccess.Modelo.Platos> Platos
         {
             get
             {
                 // Reads the FK_Platos_0 relationship through the relationship manager. The
                 // collection holds only Platos already loaded or attached, and adding or removing
                 // items changes links the context will save.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::appDataAccess.Modelo.Platos>("RestaurantModel.FK_Platos_0", "Platos");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::appDataAccess.Modelo.Platos>("RestaurantModel.FK_Platos_0", "Platos");
             }
             set
             {
@@ -242,7 +242,7 @@ namespace appDataAccess.Modelo
                 // non-null one is installed as this end of FK_Platos_0.
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::appDataAccess.Modelo.Platos>("RestaurantModel.FK_Platos_0", "Platos", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::appDataAccess.Modelo.Platos>("RestaurantModel.FK_Platos_0", "Platos", value);
                 }
             }
         }

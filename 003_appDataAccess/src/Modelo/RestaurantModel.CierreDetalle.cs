@@ -1,5 +1,5 @@
 using System;
-using System.Data.Objects.DataClasses;
+using System.Data.Entity.Core.Objects.DataClasses;
 
 namespace appDataAccess.Modelo
 {
@@ -8,10 +8,10 @@ namespace appDataAccess.Modelo
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="RestaurantModel", Name="CierreDetalle")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="RestaurantModel", Name="CierreDetalle")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class CierreDetalle : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class CierreDetalle : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         /// <summary>
         /// Create a new CierreDetalle object.
@@ -29,7 +29,7 @@ namespace appDataAccess.Modelo
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int64 IdCierreDetalle
         {
@@ -47,7 +47,7 @@ namespace appDataAccess.Modelo
                     // tracking sees the original key. The Changed pair runs after it.
                     OnIdCierreDetalleChanging(value);
                     ReportPropertyChanging("IdCierreDetalle");
-                    _IdCierreDetalle = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _IdCierreDetalle = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("IdCierreDetalle");
                     OnIdCierreDetalleChanged();
                 }
@@ -60,7 +60,7 @@ namespace appDataAccess.Modelo
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Int64> IdCaja
         {
@@ -86,7 +86,7 @@ namespace appDataAccess.Modelo
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Int64> IdMoneda
         {
@@ -112,7 +112,7 @@ namespace appDataAccess.Modelo
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Int64> IdBillete
         {
@@ -137,7 +137,7 @@ namespace appDataAccess.Modelo
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Int64> Cantidad
         {
@@ -163,7 +163,7 @@ namespace appDataAccess.Modelo
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Decimal> ValorDecimal
         {
@@ -189,7 +189,7 @@ namespace appDataAccess.Modelo
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Decimal> Importe
         {
@@ -214,7 +214,7 @@ namespace appDataAccess.Modelo
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Int64> UserIdCrea
         {
@@ -240,7 +240,7 @@ namespace appDataAccess.Modelo
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Int64> UserIdActua
         {
@@ -266,7 +266,7 @@ namespace appDataAccess.Modelo
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.DateTime> FechaCrea
         {
@@ -292,7 +292,7 @@ namespace appDataAccess.Modelo
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.DateTime> FechaActua
         {
@@ -319,7 +319,7 @@ namespace appDataAccess.Modelo
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("RestaurantModel", "FK_CierreDetalle_0", "Caja")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("RestaurantModel", "FK_CierreDetalle_0", "Caja")]
         [global::System.Xml.Serialization.XmlIgnore]
         [global::System.Xml.Serialization.SoapIgnore]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -329,13 +329,13 @@ namespace appDataAccess.Modelo
             {
                 // Value is null until the related Caja is loaded or attached. A null here does not
                 // by itself mean the row has no Caja.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::appDataAccess.Modelo.Caja>("RestaurantModel.FK_CierreDetalle_0", "Caja").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::appDataAccess.Modelo.Caja>("RestaurantModel.FK_CierreDetalle_0", "Caja").Value;
             }
             // Assigning null to the reference's Value removes the FK_CierreDetalle_0 link instead
             // of being ignored.
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::appDataAccess.Modelo.Caja>("RestaurantModel.FK_CierreDetalle_0", "Caja").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::appDataAccess.Modelo.Caja>("RestaurantModel.FK_CierreDetalle_0", "Caja").Value = value;
             }
         }
         /// <summary>
@@ -343,13 +343,13 @@ namespace appDataAccess.Modelo
         /// </summary>
         [global::System.ComponentModel.Browsable(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<global::appDataAccess.Modelo.Caja> CajaReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<global::appDataAccess.Modelo.Caja> CajaReference
         {
             get
             {
                 // Returns the EntityReference itself so callers can load it or check IsLoaded.
                 // Browsable(false) keeps it out of designer property grids.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::appDataAccess.Modelo.Caja>("RestaurantModel.FK_CierreDetalle_0", "Caja");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::appDataAccess.Modelo.Caja>("RestaurantModel.FK_CierreDetalle_0", "Caja");
             }
             set
             {
@@ -357,7 +357,7 @@ namespace appDataAccess.Modelo
                 // is installed as the Caja end of FK_CierreDetalle_0.
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::appDataAccess.Modelo.Caja>("RestaurantModel.FK_CierreDetalle_0", "Caja", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::appDataAccess.Modelo.Caja>("RestaurantModel.FK_CierreDetalle_0", "Caja", value);
                 }
             }
         }

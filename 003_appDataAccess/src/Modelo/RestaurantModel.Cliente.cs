@@ -1,5 +1,5 @@
 using System;
-using System.Data.Objects.DataClasses;
+using System.Data.Entity.Core.Objects.DataClasses;
 
 namespace appDataAccess.Modelo
 {
@@ -8,10 +8,10 @@ namespace appDataAccess.Modelo
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="RestaurantModel", Name="Cliente")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="RestaurantModel", Name="Cliente")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class Cliente : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class Cliente : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         /// <summary>
         /// Create a new Cliente object.
@@ -38,7 +38,7 @@ namespace appDataAccess.Modelo
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int64 IdCliente
         {
@@ -57,7 +57,7 @@ namespace appDataAccess.Modelo
                     // write.
                     OnIdClienteChanging(value);
                     ReportPropertyChanging("IdCliente");
-                    _IdCliente = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _IdCliente = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("IdCliente");
                     OnIdClienteChanged();
                 }
@@ -70,7 +70,7 @@ namespace appDataAccess.Modelo
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Nombres
         {
@@ -84,7 +84,7 @@ namespace appDataAccess.Modelo
                 ReportPropertyChanging("Nombres");
                 // With the false flag, SetValidValue rejects null, matching IsNullable=false; an
                 // empty string is still accepted.
-                _Nombres = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _Nombres = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("Nombres");
                 OnNombresChanged();
             }
@@ -96,7 +96,7 @@ namespace appDataAccess.Modelo
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String DocumentoNum
         {
@@ -110,7 +110,7 @@ namespace appDataAccess.Modelo
                 ReportPropertyChanging("DocumentoNum");
                 // Required like Nombres. Nothing in this setter checks format or uniqueness, so
                 // duplicates pass.
-                _DocumentoNum = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _DocumentoNum = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("DocumentoNum");
                 OnDocumentoNumChanged();
             }
@@ -122,7 +122,7 @@ namespace appDataAccess.Modelo
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Direccion
         {
@@ -135,7 +135,7 @@ namespace appDataAccess.Modelo
                 OnDireccionChanging(value);
                 ReportPropertyChanging("Direccion");
                 // The true flag allows null, so the address can be cleared.
-                _Direccion = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Direccion = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Direccion");
                 OnDireccionChanged();
             }
@@ -147,7 +147,7 @@ namespace appDataAccess.Modelo
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Telefonos
         {
@@ -160,7 +160,7 @@ namespace appDataAccess.Modelo
                 OnTelefonosChanging(value);
                 ReportPropertyChanging("Telefonos");
                 // Nullable, with the same null rule as Direccion.
-                _Telefonos = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Telefonos = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Telefonos");
                 OnTelefonosChanged();
             }
@@ -172,7 +172,7 @@ namespace appDataAccess.Modelo
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int64 UserIdCrea
         {
@@ -186,7 +186,7 @@ namespace appDataAccess.Modelo
                 ReportPropertyChanging("UserIdCrea");
                 // A non-nullable Int64, so it can never be null. Its default before assignment is
                 // 0.
-                _UserIdCrea = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _UserIdCrea = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("UserIdCrea");
                 OnUserIdCreaChanged();
             }
@@ -198,7 +198,7 @@ namespace appDataAccess.Modelo
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Int64> UserIdActua
         {
@@ -224,7 +224,7 @@ namespace appDataAccess.Modelo
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.DateTime FechaCrea
         {
@@ -250,7 +250,7 @@ namespace appDataAccess.Modelo
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.DateTime> FechaActua
         {
@@ -278,18 +278,18 @@ namespace appDataAccess.Modelo
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("RestaurantModel", "FK_Pedido_3", "Pedido")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("RestaurantModel", "FK_Pedido_3", "Pedido")]
         [global::System.Xml.Serialization.XmlIgnore]
         [global::System.Xml.Serialization.SoapIgnore]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<global::appDataAccess.Modelo.Pedido> Pedido
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<global::appDataAccess.Modelo.Pedido> Pedido
         {
             get
             {
                 // Reads FK_Pedido_3 through the relationship manager. Only Pedido rows already
                 // loaded or attached appear, and changes to the collection become relationship
                 // changes in the context.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::appDataAccess.Modelo.Pedido>("RestaurantModel.FK_Pedido_3", "Pedido");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::appDataAccess.Modelo.Pedido>("RestaurantModel.FK_Pedido_3", "Pedido");
             }
             set
             {
@@ -297,7 +297,7 @@ namespace appDataAccess.Modelo
                 // becomes this end of FK_Pedido_3.
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::appDataAccess.Modelo.Pedido>("RestaurantModel.FK_Pedido_3", "Pedido", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::appDataAccess.Modelo.Pedido>("RestaurantModel.FK_Pedido_3", "Pedido", value);
                 }
             }
         }

@@ -1,5 +1,5 @@
 using System;
-using System.Data.Objects.DataClasses;
+using System.Data.Entity.Core.Objects.DataClasses;
 
 namespace appDataAccess.Modelo
 {
@@ -8,10 +8,10 @@ namespace appDataAccess.Modelo
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="RestaurantModel", Name="Compra")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="RestaurantModel", Name="Compra")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class Compra : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class Compra : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         /// <summary>
         /// Create a new Compra object.
@@ -46,7 +46,7 @@ namespace appDataAccess.Modelo
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int64 IdCompra
         {
@@ -64,7 +64,7 @@ namespace appDataAccess.Modelo
                     // key. The Changed calls run after it.
                     OnIdCompraChanging(value);
                     ReportPropertyChanging("IdCompra");
-                    _IdCompra = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _IdCompra = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("IdCompra");
                     OnIdCompraChanged();
                 }
@@ -77,7 +77,7 @@ namespace appDataAccess.Modelo
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int64 IdProveedor
         {
@@ -91,7 +91,7 @@ namespace appDataAccess.Modelo
                 // setter does not update Proveedor or ProveedorReference.
                 OnIdProveedorChanging(value);
                 ReportPropertyChanging("IdProveedor");
-                _IdProveedor = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _IdProveedor = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("IdProveedor");
                 OnIdProveedorChanged();
             }
@@ -103,7 +103,7 @@ namespace appDataAccess.Modelo
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int64 IdTipoDocumento
         {
@@ -116,7 +116,7 @@ namespace appDataAccess.Modelo
                 // Non-nullable, so an unassigned value is 0 rather than null.
                 OnIdTipoDocumentoChanging(value);
                 ReportPropertyChanging("IdTipoDocumento");
-                _IdTipoDocumento = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _IdTipoDocumento = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("IdTipoDocumento");
                 OnIdTipoDocumentoChanged();
             }
@@ -128,7 +128,7 @@ namespace appDataAccess.Modelo
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String NroDoc
         {
@@ -142,7 +142,7 @@ namespace appDataAccess.Modelo
                 ReportPropertyChanging("NroDoc");
                 // The false flag makes SetValidValue reject null for the document number; empty
                 // strings and duplicates are not checked here.
-                _NroDoc = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _NroDoc = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("NroDoc");
                 OnNroDocChanged();
             }
@@ -154,7 +154,7 @@ namespace appDataAccess.Modelo
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.DateTime FechaCompra
         {
@@ -180,7 +180,7 @@ namespace appDataAccess.Modelo
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Decimal Total
         {
@@ -206,7 +206,7 @@ namespace appDataAccess.Modelo
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Boolean EsActivo
         {
@@ -232,7 +232,7 @@ namespace appDataAccess.Modelo
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int64 UserIdCrea
         {
@@ -257,7 +257,7 @@ namespace appDataAccess.Modelo
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Int64> UserIdActua
         {
@@ -283,7 +283,7 @@ namespace appDataAccess.Modelo
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.DateTime FechaCrea
         {
@@ -308,7 +308,7 @@ namespace appDataAccess.Modelo
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.DateTime> FechaActua
         {
@@ -335,7 +335,7 @@ namespace appDataAccess.Modelo
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("RestaurantModel", "FK_Compra_0", "Proveedor")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("RestaurantModel", "FK_Compra_0", "Proveedor")]
         [global::System.Xml.Serialization.XmlIgnore]
         [global::System.Xml.Serialization.SoapIgnore]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -345,12 +345,12 @@ namespace appDataAccess.Modelo
             {
                 // Value is null until the Proveedor is loaded or attached, even though IdProveedor
                 // always holds a number.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::appDataAccess.Modelo.Proveedor>("RestaurantModel.FK_Compra_0", "Proveedor").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::appDataAccess.Modelo.Proveedor>("RestaurantModel.FK_Compra_0", "Proveedor").Value;
             }
             // Assigning null here removes the FK_Compra_0 link; a non-null value replaces it.
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::appDataAccess.Modelo.Proveedor>("RestaurantModel.FK_Compra_0", "Proveedor").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::appDataAccess.Modelo.Proveedor>("RestaurantModel.FK_Compra_0", "Proveedor").Value = value;
             }
         }
         /// <summary>
@@ -358,13 +358,13 @@ namespace appDataAccess.Modelo
         /// </summary>
         [global::System.ComponentModel.Browsable(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<global::appDataAccess.Modelo.Proveedor> ProveedorReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<global::appDataAccess.Modelo.Proveedor> ProveedorReference
         {
             get
             {
                 // Returns the EntityReference so callers can load the Proveedor or check IsLoaded.
                 // Browsable(false) hides it from property grids.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::appDataAccess.Modelo.Proveedor>("RestaurantModel.FK_Compra_0", "Proveedor");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::appDataAccess.Modelo.Proveedor>("RestaurantModel.FK_Compra_0", "Proveedor");
             }
             set
             {
@@ -372,25 +372,25 @@ namespace appDataAccess.Modelo
                 // the Proveedor end of FK_Compra_0.
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::appDataAccess.Modelo.Proveedor>("RestaurantModel.FK_Compra_0", "Proveedor", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::appDataAccess.Modelo.Proveedor>("RestaurantModel.FK_Compra_0", "Proveedor", value);
                 }
             }
         }
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("RestaurantModel", "FK_Compra_Detalle_1", "Compra_Detalle")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("RestaurantModel", "FK_Compra_Detalle_1", "Compra_Detalle")]
         [global::System.Xml.Serialization.XmlIgnore]
         [global::System.Xml.Serialization.SoapIgnore]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<global::appDataAccess.Modelo.Compra_Detalle> Compra_Detalle
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<global::appDataAccess.Modelo.Compra_Detalle> Compra_Detalle
         {
             get
             {
                 // Holds the Compra_Detalle rows linked through FK_Compra_Detalle_1 that are loaded
                 // or attached. Adding or removing them changes relationships the context will
                 // save.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::appDataAccess.Modelo.Compra_Detalle>("RestaurantModel.FK_Compra_Detalle_1", "Compra_Detalle");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::appDataAccess.Modelo.Compra_Detalle>("RestaurantModel.FK_Compra_Detalle_1", "Compra_Detalle");
             }
             set
             {
@@ -398,7 +398,7 @@ namespace appDataAccess.Modelo
                 // installed for FK_Compra_Detalle_1.
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::appDataAccess.Modelo.Compra_Detalle>("RestaurantModel.FK_Compra_Detalle_1", "Compra_Detalle", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::appDataAccess.Modelo.Compra_Detalle>("RestaurantModel.FK_Compra_Detalle_1", "Compra_Detalle", value);
                 }
             }
         }

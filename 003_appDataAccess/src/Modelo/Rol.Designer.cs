@@ -7,10 +7,10 @@ namespace appDataAccess.Modelo
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="RestaurantModel", Name="Rol")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="RestaurantModel", Name="Rol")]
     [global::System.Serializable()]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    public partial class Rol : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class Rol : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Generador de la clase de fábrica
         /// <summary>
@@ -34,7 +34,7 @@ namespace appDataAccess.Modelo
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public long IdRol
         {
@@ -48,7 +48,7 @@ namespace appDataAccess.Modelo
                 {
                     OnIdRolChanging(value);
                     ReportPropertyChanging("IdRol");
-                    _IdRol = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _IdRol = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("IdRol");
                     OnIdRolChanged();
                 }
@@ -61,7 +61,7 @@ namespace appDataAccess.Modelo
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string Nombre
         {
@@ -73,7 +73,7 @@ namespace appDataAccess.Modelo
             {
                 OnNombreChanging(value);
                 ReportPropertyChanging("Nombre");
-                _Nombre = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _Nombre = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("Nombre");
                 OnNombreChanged();
             }
@@ -85,7 +85,7 @@ namespace appDataAccess.Modelo
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.DateTime FechaCrea
         {
@@ -97,7 +97,7 @@ namespace appDataAccess.Modelo
             {
                 OnFechaCreaChanging(value);
                 ReportPropertyChanging("FechaCrea");
-                _FechaCrea = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _FechaCrea = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("FechaCrea");
                 OnFechaCreaChanged();
             }
@@ -109,7 +109,7 @@ namespace appDataAccess.Modelo
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> FechaActua
         {
@@ -121,7 +121,7 @@ namespace appDataAccess.Modelo
             {
                 OnFechaActuaChanging(value);
                 ReportPropertyChanging("FechaActua");
-                _FechaActua = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _FechaActua = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("FechaActua");
                 OnFechaActuaChanged();
             }
@@ -133,7 +133,7 @@ namespace appDataAccess.Modelo
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public long UserIdCrea
         {
@@ -145,7 +145,7 @@ namespace appDataAccess.Modelo
             {
                 OnUserIdCreaChanging(value);
                 ReportPropertyChanging("UserIdCrea");
-                _UserIdCrea = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _UserIdCrea = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("UserIdCrea");
                 OnUserIdCreaChanged();
             }
@@ -157,7 +157,7 @@ namespace appDataAccess.Modelo
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<long> UserIdActua
         {
@@ -169,7 +169,7 @@ namespace appDataAccess.Modelo
             {
                 OnUserIdActuaChanging(value);
                 ReportPropertyChanging("UserIdActua");
-                _UserIdActua = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _UserIdActua = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("UserIdActua");
                 OnUserIdActuaChanged();
             }
@@ -186,18 +186,18 @@ namespace appDataAccess.Modelo
         [global::System.Xml.Serialization.XmlIgnore()]
         [global::System.Xml.Serialization.SoapIgnore()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("RestaurantModel", "FK_Option_Rol_0", "Option_Rol")]
-        public global::System.Data.Objects.DataClasses.EntityCollection<Option_Rol> Option_Rol
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("RestaurantModel", "FK_Option_Rol_0", "Option_Rol")]
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<Option_Rol> Option_Rol
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<Option_Rol>("RestaurantModel.FK_Option_Rol_0", "Option_Rol");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<Option_Rol>("RestaurantModel.FK_Option_Rol_0", "Option_Rol");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<Option_Rol>("RestaurantModel.FK_Option_Rol_0", "Option_Rol", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<Option_Rol>("RestaurantModel.FK_Option_Rol_0", "Option_Rol", value);
                 }
             }
         }
