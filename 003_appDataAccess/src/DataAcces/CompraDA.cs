@@ -82,5 +82,47 @@ namespace appDataAccess.DataAcces
        
 
         
+        /// <summary>
+        /// Purchases dated from the first day through the whole last day, with the document type
+        /// and supplier names.
+        /// </summary>
+        public ListaCompraBE LIS_Compras(DateTime FechaInicio, DateTime FechaFin)
+        {
+            try
+            {
+                ListaCompraBE lstCompraBE = new ListaCompraBE();
+                DateTime desde = FechaInicio.Date;
+                DateTime hasta = FechaFin.Date.AddDays(1);
+                var oLista = from c in Entidades.Compra
+                             join doc in Entidades.Parametro.Where(t => t.IdDominio == ConstantesBE.Dominio.DocumentoCompra)
+                                  on c.IdTipoDocumento equals doc.IdParametro into docs
+                             from doc in docs.DefaultIfEmpty()
+                             where c.FechaCompra >= desde && c.FechaCompra < hasta
+                             orderby c.FechaCompra, c.IdCompra
+                             select new CompraBE
+                             {
+                                 IdCompra = c.IdCompra,
+                                 IdProveedor = c.IdProveedor,
+                                 IdTipoDocumento = c.IdTipoDocumento,
+                                 NroDoc = c.NroDoc,
+                                 FechaCompra = c.FechaCompra,
+                                 Total = c.Total,
+                                 EsActivo = c.EsActivo,
+                                 UserIdCrea = c.UserIdCrea,
+                                 UserIdActua = c.UserIdActua ?? 0,
+                                 FechaCrea = c.FechaCrea,
+                                 FechaActua = c.FechaActua ?? c.FechaCrea,
+                                 TipoDocumento = doc.NombreLargo,
+                                 Proveedor = c.Proveedor.RazonSocial
+                             };
+                lstCompraBE.AddRange(oLista.ToList());
+                return lstCompraBE;
+            }
+            catch (System.Exception ex)
+            {        
+                throw ex;
+            }
+        }
+
     }
 }

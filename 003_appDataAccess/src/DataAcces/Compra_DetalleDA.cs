@@ -160,5 +160,41 @@ namespace appDataAccess.DataAcces
             }
         }
 
+        /// <summary>
+        /// Purchases of a date range, one row per purchase, from the first day through the whole
+        /// last day.
+        /// </summary>
+        public ListavWReporteCompra ReportedeCompras(DateTime FechaInicio, DateTime FechaFin)
+        {
+            ListavWReporteCompra oListavWReporteCompra = new ListavWReporteCompra();
+            try
+            {
+                DateTime desde = FechaInicio.Date;
+                DateTime hasta = FechaFin.Date.AddDays(1);
+                var oLista = from c in Entidades.Compra
+                             join doc in Entidades.Parametro.Where(t => t.IdDominio == ConstantesBE.Dominio.DocumentoCompra)
+                                  on c.IdTipoDocumento equals doc.IdParametro into docs
+                             from doc in docs.DefaultIfEmpty()
+                             where c.FechaCompra >= desde && c.FechaCompra < hasta
+                             orderby c.FechaCompra, c.IdCompra
+                             select new vWReporteCompra
+                             {
+                                 IdCompra = c.IdCompra,
+                                 RazonSocial = c.Proveedor.RazonSocial,
+                                 Documento = doc.NombreLargo,
+                                 NroDoc = c.NroDoc,
+                                 FechaCompra = c.FechaCompra,
+                                 Total = c.Total
+                             };
+                oListavWReporteCompra.AddRange(oLista.ToList());
+                return oListavWReporteCompra;
+            }
+            catch (Exception ex)
+            {
+                TemoralEjecucion();
+                throw ex;
+            }
+        }
+
     }
 }

@@ -247,6 +247,132 @@ namespace appDataAccess.DataAcces
                 throw ex;
             }
         }
+
+        /// <summary>
+        /// Lines of the orders billed on a cash register. Total is the line's SubTotal, so adding
+        /// Total over the rows counts each sale once.
+        /// </summary>
+        public ListaPedido_DetalleBE LIS_PedidoporCaja(long pintIdCaja)
+        {
+            try
+            {
+                ListaPedido_DetalleBE lstPedido_DetalleBE = new ListaPedido_DetalleBE();
+                var oLista = from d in Entidades.Pedido_Detalle
+                             join p in Entidades.Pedido on d.IdPedido equals p.IdPedido
+                             join doc in Entidades.Parametro.Where(t => t.IdDominio == ConstantesBE.Dominio.TipoDocumento)
+                                  on p.IdDocumento equals doc.IdParametro into docs
+                             from doc in docs.DefaultIfEmpty()
+                             where p.IdCaja == pintIdCaja && p.Facturado
+                             orderby d.IdPedido, d.ItemId
+                             select new Pedido_DetalleBE
+                             {
+                                 IdPedido_Detalle = d.IdPedido_Detalle,
+                                 IdPedido = d.IdPedido,
+                                 ItemId = d.ItemId,
+                                 IdPlato = d.IdPlato,
+                                 IdEstadoDetalle = d.IdEstadoDetalle,
+                                 Precio = d.Precio,
+                                 Cantidad = d.Cantidad,
+                                 CantidadAnterior = d.Cantidad,
+                                 SubTotal = d.SubTotal,
+                                 Total = d.SubTotal,
+                                 Nota = d.Nota,
+                                 UserIdCrea = d.UserIdCrea,
+                                 UserIdActua = d.UserIdActua,
+                                 FechaCrea = d.FechaCrea,
+                                 FechaActua = d.FechaActua,
+                                 Nombre = d.Platos.Nombre,
+                                 FechaFacturado = p.FechaFacturado,
+                                 TipoDocumento = doc.NombreLargo,
+                                 Meza = p.Meza.Nombre,
+                                 Mozo = p.Empleado.Nombres,
+                                 Cliente = p.Cliente.Nombres
+                             };
+                lstPedido_DetalleBE.AddRange(oLista.ToList());
+                return lstPedido_DetalleBE;
+            }
+            catch (System.Exception ex)
+            {
+                throw ex;
+            }
+        }
+
+        /// <summary>
+        /// Kitchen queue: the orders that still have a line not yet dispatched, oldest first,
+        /// each with all its lines.
+        /// </summary>
+        public ListaPedidoBE LIS_PedidoPendiente()
+        {
+            try
+            {
+                ListaPedidoBE lstPedidoBE = new ListaPedidoBE();
+                var oLista = (from p in Entidades.Pedido
+                              where p.Pedido_Detalle.Any(d => d.IdEstadoDetalle != ConstantesBE.EstadoDetalle.Despachado)
+                              orderby p.FechaCrea, p.IdPedido
+                              select new PedidoBE
+                              {
+                                  IdPedido = p.IdPedido,
+                                  IdCliente = p.IdCliente,
+                                  IdMozo = p.IdMozo,
+                                  IdMeza = p.IdMeza,
+                                  IdCaja = p.IdCaja ?? 0,
+                                  IdDocumento = p.IdDocumento,
+                                  Total = p.Total,
+                                  Estado = p.Estado,
+                                  UserIdCrea = p.UserIdCrea,
+                                  UserIdActua = p.UserIdActua,
+                                  FechaCrea = p.FechaCrea,
+                                  FechaActua = p.FechaActua,
+                                  Meza = p.Meza.Nombre,
+                                  Mozo = p.Empleado.Nombres
+                              }).ToList();
+                using (Pedido_DetalleDA oPedido_DetalleDA = new Pedido_DetalleDA())
+                {
+                    foreach (PedidoBE oPedidoBE in oLista)
+                        oPedidoBE.oListaPedidoDetalle = oPedido_DetalleDA.LIS_Pedido_Detalle(oPedidoBE.IdPedido);
+                }
+                lstPedidoBE.AddRange(oLista);
+                return lstPedidoBE;
+            }
+            catch (System.Exception ex)
+            {
+                throw ex;
+            }
+        }
+
+        /// <summary>
+        /// The ticket of one order: one row per line in item order; Total and Cliente repeat.
+        /// </summary>
+        public ListaVwPedidoBE ImprimirTicket(long pintIdPedido)
+        {
+            try
+            {
+                ListaVwPedidoBE lstVwPedidoBE = new ListaVwPedidoBE();
+                var oLista = from d in Entidades.Pedido_Detalle
+                             where d.IdPedido == pintIdPedido
+                             orderby d.ItemId
+                             select new VwPedidoBE
+                             {
+                                 IdPedido = d.IdPedido,
+                                 Cliente = d.Pedido.Cliente.Nombres,
+                                 DocumentoNum = d.Pedido.Cliente.DocumentoNum,
+                                 Meza = d.Pedido.Meza.Nombre,
+                                 Mozo = d.Pedido.Empleado.Nombres,
+                                 Plato = d.Platos.Nombre,
+                                 Precio = d.Precio,
+                                 Cantidad = d.Cantidad,
+                                 SubTotal = d.SubTotal,
+                                 Total = d.Pedido.Total,
+                                 FechaCrea = d.Pedido.FechaCrea
+                             };
+                lstVwPedidoBE.AddRange(oLista.ToList());
+                return lstVwPedidoBE;
+            }
+            catch (System.Exception ex)
+            {
+                throw ex;
+            }
+        }
 	
 	}
 }

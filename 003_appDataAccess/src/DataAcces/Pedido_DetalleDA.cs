@@ -182,5 +182,42 @@ namespace appDataAccess.DataAcces
             }
         }
 
+        /// <summary>
+        /// Sales of a date range: one row per line of the orders billed from the first day through
+        /// the whole last day. IdPedido, Total and Cliente repeat on the lines of an order.
+        /// </summary>
+        public ListaVwPedidoBE ReportedeVentas(DateTime FechaInicio, DateTime FechaFin)
+        {
+            try
+            {
+                ListaVwPedidoBE lstVwPedidoBE = new ListaVwPedidoBE();
+                DateTime desde = FechaInicio.Date;
+                DateTime hasta = FechaFin.Date.AddDays(1);
+                var oLista = from d in Entidades.Pedido_Detalle
+                             where d.Pedido.Facturado && d.Pedido.FechaFacturado >= desde && d.Pedido.FechaFacturado < hasta
+                             orderby d.IdPedido, d.ItemId
+                             select new VwPedidoBE
+                             {
+                                 IdPedido = d.IdPedido,
+                                 Cliente = d.Pedido.Cliente.Nombres,
+                                 DocumentoNum = d.Pedido.Cliente.DocumentoNum,
+                                 Meza = d.Pedido.Meza.Nombre,
+                                 Mozo = d.Pedido.Empleado.Nombres,
+                                 Plato = d.Platos.Nombre,
+                                 Precio = d.Precio,
+                                 Cantidad = d.Cantidad,
+                                 SubTotal = d.SubTotal,
+                                 Total = d.Pedido.Total,
+                                 FechaCrea = d.Pedido.FechaCrea
+                             };
+                lstVwPedidoBE.AddRange(oLista.ToList());
+                return lstVwPedidoBE;
+            }
+            catch (Exception ex)
+            {
+                throw ex;
+            }
+        }
+
     }
 }

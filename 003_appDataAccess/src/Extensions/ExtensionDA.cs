@@ -35,12 +35,14 @@ namespace appDataAccess.Extensions
             // throws InvalidCastException here.
             SQLiteConnection conn = (SQLiteConnection)connection;
              
-            SQLiteCommand cmd = new SQLiteCommand(command,conn); 
-            
-            cmd.CommandType = CommandType.StoredProcedure;
+            // SQLite has no stored procedures: the procedure's SQL text is read by name from the
+            // Procedimiento table (Restaurant.sql) and run as text.
+            SQLiteCommand cmd = new SQLiteCommand("SELECT Sentencia FROM Procedimiento WHERE Nombre = @Nombre", conn);
+            cmd.Parameters.AddWithValue("@Nombre", command);
+            cmd.CommandText = (string)cmd.ExecuteScalar();
+            cmd.CommandType = CommandType.Text;
              
-            // A freshly built command has no parameters, so removing index 0 throws unless the
-            // collection already holds one. Everything below depends on this line succeeding.
+            // Drops the @Nombre parameter of the lookup, so the arguments start at index 0.
             cmd.Parameters.RemoveAt(0);
 
              
@@ -49,8 +51,9 @@ namespace appDataAccess.Extensions
             cmd.Parameters.CopyTo(cmdParameterArray, 0);
 
             
-            // Values are matched to command parameters by position, so the arguments must follow
-            // the command's parameter order. More arguments than parameters throws on the index.
+            // Values are matched to the ? marks of the text by position, one unnamed parameter
+            // each, so the arguments must follow the order of the marks.
+            while (cmd.Parameters.Count < parameters.Length) cmd.Parameters.Add(new SQLiteParameter());
             for (long i = 0; i < parameters.Count(); i++)
             {
                 // A null argument is sent as DBNull.Value so the provider writes a database NULL.
