@@ -459,19 +459,20 @@ namespace SistemRest
         private void btnDelete_Click(object sender, EventArgs e)
         {
             oPresentacionSel = oListaPresentacionCompraBE[gvCompra.SelectedRows[0].Index];
-            // Lines with a nonzero IdInsumo go to oListaPresentacionCompraDBE, which MOD_Compra
+            // Lines with a nonzero IdCompra_Detalle go to oListaPresentacionCompraDBE, which MOD_Compra
             // receives as the removed lines. Other lines are simply dropped. The same instance is
             // removed, not a copy.
-            if (oPresentacionSel.IdInsumo != 0)
+            if (oPresentacionSel.IdCompra_Detalle != 0)
             {
                 oListaPresentacionCompraDBE.Add(oPresentacionSel);
                 oListaPresentacionCompraBE.Remove(oPresentacionSel);
             }
-            else if (oPresentacionSel.IdInsumo == 0)
+            else if (oPresentacionSel.IdCompra_Detalle == 0)
             {
                 oListaPresentacionCompraBE.Remove(oPresentacionSel);
             }
 
+            ((CurrencyManager)BindingContext[oListaPresentacionCompraBE]).Refresh();
             gvCompra.DataSource = null;
             gvCompra.DataSource = oListaPresentacionCompraBE;
             CalcularTotal();

@@ -43,6 +43,8 @@ namespace SistemRest
 
         private void MostrarPresentaciones()
         {
+            // En Mono la posicion guardada de la lista no se corrige al quitar la ultima fila.
+            ((CurrencyManager)BindingContext[oListaPresentacionBE]).Refresh();
             gvPresentaciones.DataSource = null;
             gvPresentaciones.DataSource = oListaPresentacionBE;
         }

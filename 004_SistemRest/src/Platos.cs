@@ -344,7 +344,7 @@ namespace SistemRest
                     oInsumoSel.Total = oInsumoSel.Costo * decimal.Parse(txtCantidad.Value.ToString());
                     // Lines with Id 0 only exist on this screen, so they are still marked for
                     // insert.
-                    if (oInsumoSel.IdInsumo == 0)
+                    if (oInsumoSel.IdPlatos_Insumo == 0)
                     {
                         oInsumoSel.Operacion = ConstantesBE.Operacion.Insertar;
                     }
@@ -379,6 +379,7 @@ namespace SistemRest
             txtCantidad.Value = oInsumoBE.Cantidad;
             txtUM.Text = oInsumoBE.Unidad;
             txtTotal.Value = oInsumoBE.Total;
+            oInsumoSel = oInsumoBE;
             OpInsumo = ConstantesBE.Operacion.Actualizar;
 
         }
@@ -447,6 +448,7 @@ namespace SistemRest
             {
                 oListaInsumoProductoBE.Remove(oInsumoSel);
             }
+            ((CurrencyManager)BindingContext[oListaInsumoProductoBE]).Refresh();
             gvIngredientes.DataSource = null;
             gvIngredientes.DataSource = oListaInsumoProductoBE;
             // Recalculated after every removal, so the displayed cost always matches the remaining
