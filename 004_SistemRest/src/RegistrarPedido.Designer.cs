@@ -652,7 +652,7 @@ namespace SistemRest
 
                 oPedidoBE = objPedidoBL.GET_Pedido_porMeza(oPedidoBE.IdMeza);
                 oListaPedidoDetalleBE = oPedidoBE.oListaPedidoDetalle;
-                gvPedido.DataSource = "";
+                gvPedido.DataSource = null;
                 gvPedido.DataSource = oListaPedidoDetalleBE;
                 gbAdmin.Visible = true;
                 CalcularTotal();
@@ -723,7 +723,7 @@ namespace SistemRest
                     }
 
                     oListaPedidoDetalleBE.Add(oPedidoDetalleBE);
-                    gvPedido.DataSource = "";
+                    gvPedido.DataSource = null;
                     gvPedido.DataSource = oListaPedidoDetalleBE;
                     oPedidoBE.Total += oPedidoDetalleBE.SubTotal;
                     CalcularTotal();
