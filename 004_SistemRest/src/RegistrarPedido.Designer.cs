@@ -793,6 +793,7 @@ namespace SistemRest
             {
                 if (Row.Index == gvPedido.SelectedRows[0].Index - 1)
                 {
+                    gvPedido.ClearSelection();
                     Row.Selected = true;
                     return;
                 }
@@ -806,6 +807,7 @@ namespace SistemRest
             {
                 if (Row.Index == gvPedido.SelectedRows[0].Index + 1)
                 {
+                    gvPedido.ClearSelection();
                     Row.Selected = true;
                     return;
                 }
