@@ -44,7 +44,7 @@ namespace appBusinessLogic
                             // e.g. 3 dishes using 0.25 each takes 0.75. Stock is not checked and
                             // can go negative.
                             objInsumo.Stock = objInsumo.Stock - obj.Cantidad * objInsumo.Cantidad; //objInsumo.Cantidad cantidad en contenido
-                            objDal.MOD_Insumo(objInsumo);
+                            objDal.MOD_InsumoStock(objInsumo);
                         }
                     }
 
@@ -92,7 +92,7 @@ namespace appBusinessLogic
                         foreach (InsumoBE objInsumo in ListaInsumoBE)
                         {
                             objInsumo.Stock = objInsumo.Stock + obj.Cantidad * objInsumo.Cantidad; //objInsumo.Cantidad cantidad en contenido
-                            objDal.MOD_Insumo(objInsumo);
+                            objDal.MOD_InsumoStock(objInsumo);
                         }
                     }
                 }
@@ -126,7 +126,7 @@ namespace appBusinessLogic
                                 foreach (InsumoBE objInsumo in ListaInsumoBE)
                                 {
                                     objInsumo.Stock = objInsumo.Stock - obj.Cantidad * objInsumo.Cantidad; //objInsumo.Cantidad cantidad en contenido
-                                    objDalInsumo.MOD_Insumo(objInsumo);
+                                    objDalInsumo.MOD_InsumoStock(objInsumo);
                                 }
                             }
                             else if (obj.Operacion == ConstantesBE.Operacion.Actualizar)
@@ -141,7 +141,7 @@ namespace appBusinessLogic
                                     // to 5 dishes takes 3 more; going from 5 to 2 gives 3 back.
                                     decimal cantidad = obj.Cantidad - obj.CantidadAnterior;
                                     objInsumo.Stock = objInsumo.Stock - cantidad * objInsumo.Cantidad; //objInsumo.Cantidad cantidad en contenido
-                                    objDalInsumo.MOD_Insumo(objInsumo);
+                                    objDalInsumo.MOD_InsumoStock(objInsumo);
                                 }
                             }
                         }
@@ -186,7 +186,7 @@ namespace appBusinessLogic
                         foreach (InsumoBE objInsumo in ListaInsumoBE)
                         {
                             objInsumo.Stock = objInsumo.Stock + obj.Cantidad * objInsumo.Cantidad; //objInsumo.Cantidad cantidad en contenido
-                            objDal.MOD_Insumo(objInsumo);
+                            objDal.MOD_InsumoStock(objInsumo);
                         }
                     }
                 }

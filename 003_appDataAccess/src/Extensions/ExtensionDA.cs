@@ -45,11 +45,6 @@ namespace appDataAccess.Extensions
             // Drops the @Nombre parameter of the lookup, so the arguments start at index 0.
             cmd.Parameters.RemoveAt(0);
 
-             
-            // This snapshot of the parameters is taken but never read afterwards.
-            SQLiteParameter[] cmdParameterArray = new SQLiteParameter[cmd.Parameters.Count];
-            cmd.Parameters.CopyTo(cmdParameterArray, 0);
-
             
             // Values are matched to the ? marks of the text by position, one unnamed parameter
             // each, so the arguments must follow the order of the marks.
