@@ -17,7 +17,7 @@ namespace appDataAccess.DataAcces
           
 
         /// <summary>
-        /// Inserts a printer with only its name; Area is not set here.
+        /// Inserts a printer with its name and the area it is looked up by.
         /// </summary>
         public bool INS_Impresora(ImpresoraBE pImpresoraBE)
         {
@@ -25,7 +25,7 @@ namespace appDataAccess.DataAcces
             {
                 appDataAccess.Modelo.Impresora oImpresora = new appDataAccess.Modelo.Impresora();
                 oImpresora.Nombre = pImpresoraBE.Nombre;
-             
+                oImpresora.Area = pImpresoraBE.Area;
   
                 Entidades.AddToImpresora(oImpresora);
                 Entidades.SaveChanges();
