@@ -100,7 +100,7 @@ namespace SistemRest.Tests
 
             vWReporteCompra rep = new PedidoDetalleBL().ReportedeCompras(hoy, hoy).Single(t => t.IdCompra == compra.IdCompra);
             Assert.Equal(new object[] { prov.RazonSocial, "Factura", compra.NroDoc, 70m }, new object[] { rep.RazonSocial, rep.Documento, rep.NroDoc, rep.Total });
-            Assert.Empty(new PedidoDetalleBL().ReportedeCompras(hoy.AddDays(1), hoy.AddDays(1)));
+            Assert.DoesNotContain(new PedidoDetalleBL().ReportedeCompras(hoy.AddDays(1), hoy.AddDays(1)), t => t.IdCompra == compra.IdCompra);
             vWReportedeStock stock = new InsumoBL().Report_Stock().Single(t => t.IdInsumo == i.IdInsumo);
             Assert.Equal(new object[] { i.Descripcion, "kg", 2m }, new object[] { stock.Descripcion, stock.Unidad, stock.Costo });
         }

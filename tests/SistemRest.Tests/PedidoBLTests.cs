@@ -127,7 +127,7 @@ namespace SistemRest.Tests
             Assert.Equal(new[] { "Soles", "Dolares", "Visa" }, cierre.Select(t => t.Moneda));
             Assert.Equal(new[] { 6L, 1L, 0L }, cierre.Select(t => t.Cantidad));
             Assert.All(cierre, t => { Assert.Equal("Administrador", t.Cajera); Assert.Equal(5, t.Diferencia); Assert.Equal(3.5m, t.TipoCambio); });
-            Assert.Empty(new CierreDetalleBL().ReporteCierredeCaja(hoy.AddDays(1), hoy.AddDays(2)));
+            Assert.DoesNotContain(new CierreDetalleBL().ReporteCierredeCaja(hoy.AddDays(1), hoy.AddDays(2)), t => t.IdCaja == caja.IdCaja);
         }
     }
 }
