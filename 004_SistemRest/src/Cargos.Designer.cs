@@ -18,6 +18,7 @@ namespace SistemRest
             this.components = new System.ComponentModel.Container();
             this.tbCargo = new System.Windows.Forms.TabControl();
             this.tpLista = new System.Windows.Forms.TabPage();
+            this.btnSalir = new System.Windows.Forms.Button();
             this.btnEliminar = new System.Windows.Forms.Button();
             this.btnEditar = new System.Windows.Forms.Button();
             this.btnNuevo = new System.Windows.Forms.Button();
@@ -49,6 +50,7 @@ namespace SistemRest
             // 
             // tpLista
             // 
+            this.tpLista.Controls.Add(this.btnSalir);
             this.tpLista.Controls.Add(this.btnEliminar);
             this.tpLista.Controls.Add(this.btnEditar);
             this.tpLista.Controls.Add(this.btnNuevo);
@@ -63,9 +65,19 @@ namespace SistemRest
             this.tpLista.Text = "Cargos";
             this.tpLista.UseVisualStyleBackColor = true;
             // 
+            // btnSalir
+            // 
+            this.btnSalir.Location = new System.Drawing.Point(467, 278);
+            this.btnSalir.Name = "btnSalir";
+            this.btnSalir.Size = new System.Drawing.Size(75, 23);
+            this.btnSalir.TabIndex = 6;
+            this.btnSalir.Text = "Salir";
+            this.btnSalir.UseVisualStyleBackColor = true;
+            this.btnSalir.Click += new System.EventHandler(this.btnSalir_Click);
+            // 
             // btnEliminar
             // 
-            this.btnEliminar.Location = new System.Drawing.Point(467, 278);
+            this.btnEliminar.Location = new System.Drawing.Point(386, 278);
             this.btnEliminar.Name = "btnEliminar";
             this.btnEliminar.Size = new System.Drawing.Size(75, 23);
             this.btnEliminar.TabIndex = 5;
@@ -75,7 +87,7 @@ namespace SistemRest
             // 
             // btnEditar
             // 
-            this.btnEditar.Location = new System.Drawing.Point(386, 278);
+            this.btnEditar.Location = new System.Drawing.Point(305, 278);
             this.btnEditar.Name = "btnEditar";
             this.btnEditar.Size = new System.Drawing.Size(75, 23);
             this.btnEditar.TabIndex = 4;
@@ -85,7 +97,7 @@ namespace SistemRest
             // 
             // btnNuevo
             // 
-            this.btnNuevo.Location = new System.Drawing.Point(305, 278);
+            this.btnNuevo.Location = new System.Drawing.Point(224, 278);
             this.btnNuevo.Name = "btnNuevo";
             this.btnNuevo.Size = new System.Drawing.Size(75, 23);
             this.btnNuevo.TabIndex = 3;
@@ -194,6 +206,7 @@ namespace SistemRest
 
         private System.Windows.Forms.TabControl tbCargo;
         private System.Windows.Forms.TabPage tpLista;
+        private System.Windows.Forms.Button btnSalir;
         private System.Windows.Forms.Button btnEliminar;
         private System.Windows.Forms.Button btnEditar;
         private System.Windows.Forms.Button btnNuevo;

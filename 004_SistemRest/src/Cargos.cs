@@ -116,5 +116,10 @@ namespace SistemRest
             Limpiar();
             tbCargo.SelectedTab = tbCargo.TabPages[1];
         }
+
+        private void btnSalir_Click(object sender, EventArgs e)
+        {
+            this.Close();
+        }
     }
 }

@@ -128,5 +128,10 @@ namespace SistemRest
             Limpiar();
             tbCliente.SelectedTab = tbCliente.TabPages[1];
         }
+
+        private void btnSalir_Click(object sender, EventArgs e)
+        {
+            this.Close();
+        }
     }
 }

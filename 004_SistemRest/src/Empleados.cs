@@ -145,5 +145,10 @@ namespace SistemRest
             Limpiar();
             tbEmpleado.SelectedTab = tbEmpleado.TabPages[1];
         }
+
+        private void btnSalir_Click(object sender, EventArgs e)
+        {
+            this.Close();
+        }
     }
 }

@@ -131,5 +131,10 @@ namespace SistemRest
             Limpiar();
             tbProveedor.SelectedTab = tbProveedor.TabPages[1];
         }
+
+        private void btnSalir_Click(object sender, EventArgs e)
+        {
+            this.Close();
+        }
     }
 }
