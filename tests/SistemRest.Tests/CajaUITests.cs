@@ -27,19 +27,22 @@ namespace SistemRest.Tests
             return ModGeneralVar.gCajaData;
         }
 
-        /// <summary>An order of one dish at the given price on table idMeza, charged in soles to the open register.</summary>
-        private static void Vender(long idMeza, decimal precio)
+        /// <summary>An order of one dish per price on table idMeza, charged in soles to the open register.</summary>
+        private static void Vender(long idMeza, params decimal[] precios)
         {
-            new CategoriaBL().INS_Categoria(new CategoriaBE { Descripcion = "Caja", UserIdCrea = 1 });
-            PlatosBE plato = new PlatosBE { IdCategoria = new CategoriaBL().LIS_Categoria().Max(c => c.IdCategoria), Nombre = "Plato " + precio, Precio = precio, UserIdCrea = 1 };
-            new PlatosBL().INS_Platos(plato, new ListaInsumoBE());
-            PedidoBE pedido = new PedidoBE { IdMeza = idMeza, IdMozo = 1, IdCliente = 1, Total = precio, UserIdCrea = 1, Estado = true };
-            pedido.oListaPedidoDetalle.Add(new Pedido_DetalleBE { ItemId = 1, IdPlato = plato.IdPlato, Cantidad = 1, Precio = precio, SubTotal = precio, IdEstadoDetalle = ConstantesBE.EstadoDetalle.Creado, UserIdCrea = 1 });
+            PedidoBE pedido = new PedidoBE { IdMeza = idMeza, IdMozo = 1, IdCliente = 1, Total = precios.Sum(), UserIdCrea = 1, Estado = true };
+            foreach (decimal precio in precios)
+            {
+                new CategoriaBL().INS_Categoria(new CategoriaBE { Descripcion = "Caja", UserIdCrea = 1 });
+                PlatosBE plato = new PlatosBE { IdCategoria = new CategoriaBL().LIS_Categoria().Max(c => c.IdCategoria), Nombre = "Plato " + precio, Precio = precio, UserIdCrea = 1 };
+                new PlatosBL().INS_Platos(plato, new ListaInsumoBE());
+                pedido.oListaPedidoDetalle.Add(new Pedido_DetalleBE { ItemId = pedido.oListaPedidoDetalle.Count + 1, IdPlato = plato.IdPlato, Cantidad = 1, Precio = precio, SubTotal = precio, IdEstadoDetalle = ConstantesBE.EstadoDetalle.Creado, UserIdCrea = 1 });
+            }
             new PedidoBL().INSERTAR_Pedido(pedido);
             pedido.IdCaja = ModGeneralVar.gCajaData.IdCaja;
             pedido.IdDocumento = ConstantesBE.TipoDocumento.Ticket;
             pedido.UserIdActua = 1;
-            ListaPagoBE pagos = new ListaPagoBE { new PagoBE { IdPedido = pedido.IdPedido, TipoPago = ConstantesBE.TipoPago.Soles, MontoPago = precio, UserIdCrea = 1 } };
+            ListaPagoBE pagos = new ListaPagoBE { new PagoBE { IdPedido = pedido.IdPedido, TipoPago = ConstantesBE.TipoPago.Soles, MontoPago = pedido.Total, UserIdCrea = 1 } };
             Assert.True(new PagoBL().REGISTRAR_Pagos(pagos, pedido));
         }
 
@@ -142,13 +145,13 @@ namespace SistemRest.Tests
         {
             CajaBE caja = NuevaCaja();
             Vender(3, 40);
-            Vender(4, 60);
+            Vender(4, 25, 35);                                          // two lines, one sale of 60
             Movimiento(ConstantesBE.TipoMovimiento.Ingreso, 2, ConstantesBE.TipoPago.Soles, 50, "Sencillo");
             Movimiento(ConstantesBE.TipoMovimiento.Egreso, 2, ConstantesBE.TipoPago.Soles, 20, "Gas");
             // expected: opening 100 + income 50 + sales 100 - expense 20 = 230
             using (CierredeCaja f = new CierredeCaja())
             {
-                Invocar(f, "CierredeCaja_Load");
+                f.Show();
                 Assert.Equal(230m, Campo<RadMaskedEditBox>(f, "txtCaja").Value);
                 Assert.Equal(-230m, Campo<RadMaskedEditBox>(f, "txtDiferencia").Value);
                 ComboBox moneda = Campo<ComboBox>(f, "cboMoneda"), billete = Campo<ComboBox>(f, "cboBillete");
@@ -170,6 +173,10 @@ namespace SistemRest.Tests
                 Assert.Equal(250m, Campo<RadMaskedEditBox>(f, "txtBilletes").Value);
                 Assert.Equal(20m, Campo<RadMaskedEditBox>(f, "txtDiferencia").Value);
                 Assert.Equal(new[] { "Caja Cerrada Correctamente, se saldrá del Sistema" }, Dialogos(() => Invocar(f, "btnGuardar_Click")));
+                // Application.Exit closed the open forms and posted a quit message; take it off the
+                // queue so that the next dialog of this test process is not ended by it
+                Assert.True(f.IsDisposed);
+                Application.DoEvents();
             }
             Assert.Null(new CajaBL().Obtener());
             using (RestaurantEntities db = new RestaurantEntities())
