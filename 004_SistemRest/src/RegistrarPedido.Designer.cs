@@ -652,7 +652,7 @@ namespace SistemRest
 
                 oPedidoBE = objPedidoBL.GET_Pedido_porMeza(oPedidoBE.IdMeza);
                 oListaPedidoDetalleBE = oPedidoBE.oListaPedidoDetalle;
-                gvPedido.DataSource = "";
+                gvPedido.DataSource = null;
                 gvPedido.DataSource = oListaPedidoDetalleBE;
                 gbAdmin.Visible = true;
                 CalcularTotal();
@@ -723,7 +723,7 @@ namespace SistemRest
                     }
 
                     oListaPedidoDetalleBE.Add(oPedidoDetalleBE);
-                    gvPedido.DataSource = "";
+                    gvPedido.DataSource = null;
                     gvPedido.DataSource = oListaPedidoDetalleBE;
                     oPedidoBE.Total += oPedidoDetalleBE.SubTotal;
                     CalcularTotal();
@@ -793,6 +793,7 @@ namespace SistemRest
             {
                 if (Row.Index == gvPedido.SelectedRows[0].Index - 1)
                 {
+                    gvPedido.ClearSelection();
                     Row.Selected = true;
                     return;
                 }
@@ -806,6 +807,7 @@ namespace SistemRest
             {
                 if (Row.Index == gvPedido.SelectedRows[0].Index + 1)
                 {
+                    gvPedido.ClearSelection();
                     Row.Selected = true;
                     return;
                 }
