@@ -1,0 +1,12 @@
+using System.Windows.Forms;
+
+namespace SistemRest
+{
+    public partial class RequerimientoReportes : Form
+    {
+        public RequerimientoReportes()
+        {
+            InitializeComponent();
+        }
+    }
+}
