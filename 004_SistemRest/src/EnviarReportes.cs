@@ -415,6 +415,8 @@ namespace SistemRest
             msg.SubjectEncoding = System.Text.Encoding.UTF8;
             msg.BodyEncoding = System.Text.Encoding.UTF8;
             msg.IsBodyHtml = false;
+            // Mono no envía adjuntos con Body nulo (ArgumentNullException dentro de Send).
+            msg.Body = "";
             // Only SmtpException is caught. Report failures are already handled inside each
             // Adjuntar method, so the mail is sent with whatever attachments succeeded, possibly
             // none.
@@ -437,13 +439,14 @@ namespace SistemRest
                 client.Host = "mail.restsystem.example";
                 client.Send(msg);
                 modGeneral_Function.MensajeExclamacion("Mensajes Enviados Correctamente a : " + txtDestinatario.Text);
-                // Disposing the attachments closes the PDF files, so the next EliminarPDFS can
-                // delete them.
+                // Disposing the attachments closes the PDF files (here and after a failed send),
+                // so the next EliminarPDFS and export can replace them.
                 msg.Attachments.Dispose();
             }
             catch (SmtpException)
             {
                 modGeneral_Function.MensajeError ("Error al Enviar Correo con Reportes");
+                msg.Attachments.Dispose();
             }
         }
 
