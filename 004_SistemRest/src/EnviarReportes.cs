@@ -415,7 +415,7 @@ namespace SistemRest
             msg.SubjectEncoding = System.Text.Encoding.UTF8;
             msg.BodyEncoding = System.Text.Encoding.UTF8;
             msg.IsBodyHtml = false;
-            // Mono no envía adjuntos con Body nulo (ArgumentNullException dentro de Send).
+            // Mono's SmtpClient cannot send attachments with a null Body (ArgumentNullException).
             msg.Body = "";
             // Only SmtpException is caught. Report failures are already handled inside each
             // Adjuntar method, so the mail is sent with whatever attachments succeeded, possibly

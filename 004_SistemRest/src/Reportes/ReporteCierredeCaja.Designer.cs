@@ -76,7 +76,7 @@ namespace SistemRest.Reportes
             this.Billete.DataPropertyName = "Billete";
             this.Billete.HeaderText = "Billete";
             this.Billete.Name = "Billete";
-            this.Billete.Width = 80;
+            this.Billete.Width = 110;
             // 
             // Cantidad
             // 

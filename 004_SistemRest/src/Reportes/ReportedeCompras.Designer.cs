@@ -26,7 +26,7 @@ namespace SistemRest.Reportes
             this.FechaCompra.DataPropertyName = "FechaCompra";
             this.FechaCompra.HeaderText = "Fecha";
             this.FechaCompra.Name = "FechaCompra";
-            this.FechaCompra.Width = 110;
+            this.FechaCompra.Width = 130;
             // 
             // RazonSocial
             // 
