@@ -13,6 +13,11 @@ namespace SistemRest
         {
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
+            // On Mono, Application.Exit called from a nested dialog (CierredeCaja) closes every
+            // window but leaves the outer message loop waiting: end the process once none is left.
+            Timer tmrSalida = new Timer { Interval = 500 };
+            tmrSalida.Tick += (s, e) => { if (Application.OpenForms.Count == 0) Environment.Exit(0); };
+            tmrSalida.Start();
             Application.Run(new Welcome());
         }
     }
