@@ -158,6 +158,14 @@ namespace appBusinessEntity
             get { return operacion; }
             set { operacion = value; }
         }
+
+        /// <summary>
+        /// Copies every property into a new object. All members are value types or strings.
+        /// </summary>
+        public InsumoBE Clone()
+        {
+            return (InsumoBE)MemberwiseClone();
+        }
     }
 
     /// <summary>

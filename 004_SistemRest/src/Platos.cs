@@ -335,7 +335,8 @@ namespace SistemRest
                     // Line total is cost times quantity. Example: cost 2.50 × quantity 0.4 = 1.00.
                     oInsumoSel.Total = oInsumoSel.Costo * decimal.Parse(txtCantidad.Value.ToString());
                     oInsumoSel.Operacion = ConstantesBE.Operacion.Insertar;
-                    oListaInsumoProductoBE.Add(oInsumoSel);
+                    // A copy is added: oInsumoSel is the ingredient of oListaInsumoBE, shared by every dish.
+                    oListaInsumoProductoBE.Add(oInsumoSel.Clone());
                     CalcularCostoTotal();
                 }
                 else if (OpInsumo == ConstantesBE.Operacion.Actualizar)
@@ -436,15 +437,15 @@ namespace SistemRest
                 return;
             }
             oInsumoSel = oListaInsumoProductoBE[gvIngredientes.SelectedRows[0].Index];
-            // Lines with a nonzero Id go to the deletion list so that saving can remove them.
-            // Lines with Id 0 are just dropped.
-            if (oInsumoSel.IdInsumo != 0)
+            // Lines with a nonzero IdPlatos_Insumo go to the deletion list so that saving can remove
+            // them. Lines with IdPlatos_Insumo 0 are just dropped.
+            if (oInsumoSel.IdPlatos_Insumo != 0)
             {
                 oListaInsumoProductoDBE.Add(oInsumoSel);
                 oListaInsumoProductoBE.Remove(oInsumoSel);
 
             }
-            else if (oInsumoSel.IdInsumo == 0)
+            else if (oInsumoSel.IdPlatos_Insumo == 0)
             {
                 oListaInsumoProductoBE.Remove(oInsumoSel);
             }

@@ -837,6 +837,7 @@ namespace SistemRest
                 }
 
                 objPedidoDetalleBE = new Pedido_DetalleBE();
+                ((CurrencyManager)BindingContext[oListaPedidoDetalleBE]).Refresh();
                 gvPedido.DataSource = null;
                 gvPedido.DataSource = oListaPedidoDetalleBE;
                 CalcularTotal();

@@ -52,11 +52,6 @@ namespace SistemRest.Tests
             Invocar(f, "btnAdd_Click");
         }
 
-        static Button Boton(Control c, string texto)
-        {
-            return c.Controls.Cast<Control>().Select(h => h is Button && h.Text == texto ? (Button)h : Boton(h, texto)).FirstOrDefault(b => b != null);
-        }
-
         static ProveedorBE Proveedor()
         {
             ProveedorBE p = new ProveedorBE { RazonSocial = Unico("Distribuidora"), RUC = "20100200300", UserIdCrea = 1 };
@@ -72,17 +67,18 @@ namespace SistemRest.Tests
         [Fact]
         public void Categorias_ConImagenSeRegistraEditaYElimina()
         {
-            // The image sits alone in its folder: Mono's file dialog can hang making thumbnails of many.
-            string nombre = Unico("Sopas"), png = Path.Combine(Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), nombre)).FullName, "sopas.png");
-            using (Bitmap b = new Bitmap(8, 8)) b.Save(png, System.Drawing.Imaging.ImageFormat.Png);
+            string nombre = Unico("Sopas");
+            byte[] png;
+            using (Bitmap b = new Bitmap(8, 8))
+            using (MemoryStream m = new MemoryStream()) { b.Save(m, System.Drawing.Imaging.ImageFormat.Png); png = m.ToArray(); }
             using (Categorias f = Abrir<Categorias>())
             {
-                Campo<OpenFileDialog>(f, "openfiledlg1").FileName = png;
-                Dialogos(() => Invocar(f, "btnImagen_Click"), DialogResult.OK, d => Boton(d, "Open").PerformClick());
-                Assert.NotNull(Campo<PictureBox>(f, "pbImagen").Image);
+                // Mono's file dialog (btnImagen_Click) never returned under Xvfb, so the test can hang: it
+                // is bypassed, and the chosen image is set as btnImagen_Click sets it.
+                Campo<CategoriaBE>(f, "oCategoriaBE").Imagen = png;
                 Texto(f, "txtDescripcion", nombre);
                 Assert.Equal(new[] { Insertado }, Dialogos(() => Invocar(f, "btnGuardar_Click")));
-                Assert.Equal(File.ReadAllBytes(png), new CategoriaBL().LIS_CategoriaSearch(nombre).Single().Imagen);
+                Assert.Equal(png, new CategoriaBL().LIS_CategoriaSearch(nombre).Single().Imagen);
 
                 Texto(f, "txtBuscar", nombre);
                 Invocar(f, "btnEditar_Click");
@@ -166,7 +162,8 @@ namespace SistemRest.Tests
         public void Platos_RecetaDeDosInsumosConCostoTotalSeRegistraYElimina()
         {
             long cat = Categoria();
-            InsumoBE papa = Insumo(0, 2.5m), pollo = Insumo(0, 9m);
+            InsumoBE papa = Insumo(0, 2.5m), pollo = Insumo(0, 9m), cebolla = Insumo(0, 1.5m);
+            PlatosBE otro = Plato(10, Tuple.Create(cebolla, 0.2m));
             string nombre = Unico("Caldo");
             using (Platos f = Abrir<Platos>())
             {
@@ -179,6 +176,23 @@ namespace SistemRest.Tests
                 PlatosBE p = new PlatosBL().LIS_PlatosSearch(nombre, cat).Single();
                 Assert.Equal(new object[] { 15m, 3.95m }, new object[] { p.Precio, p.CostoTotal });
                 Assert.Equal(new[] { 1.25m, 2.7m }, new Platos_InsumoBL().LIS_PlatosInsumo(p.IdPlato).Select(t => t.Total));
+
+                // Another dish in the same window takes the same ingredient, drops it, takes it again and
+                // changes its amount: the first dish's recipe stays as it was.
+                Texto(f, "txtCategoria", otro.Nombre);
+                Invocar(f, "btnEditar_Click");
+                Linea(f, "cboListaInsumo", papa.IdInsumo, 0.2m);
+                Fila(f, "gvIngredientes", 1);
+                Invocar(f, "btnDelete_Click");
+                Linea(f, "cboListaInsumo", papa.IdInsumo, 0.2m);
+                Fila(f, "gvIngredientes", 1);
+                Invocar(f, "btnEdit_Click");
+                Campo<RadMaskedEditBox>(f, "txtCantidad").Value = 0.4m;
+                Invocar(f, "btnAdd_Click");
+                Assert.Equal(new[] { "Plato Actualizado" }, Dialogos(() => Invocar(f, "btnGuardar_Click")));
+                Assert.Equal(new[] { 0.5m, 0.3m }, new Platos_InsumoBL().LIS_PlatosInsumo(p.IdPlato).Select(t => t.Cantidad));
+                Assert.Equal(new[] { cebolla.IdInsumo, papa.IdInsumo }, new Platos_InsumoBL().LIS_PlatosInsumo(otro.IdPlato).Select(t => t.IdInsumo));
+                Assert.Equal(new[] { 0.2m, 0.4m }, new Platos_InsumoBL().LIS_PlatosInsumo(otro.IdPlato).Select(t => t.Cantidad));
 
                 Texto(f, "txtCategoria", nombre);
                 Assert.Equal(new[] { "Plato Eliminado" }, Dialogos(() => Invocar(f, "btnEliminar_Click")));

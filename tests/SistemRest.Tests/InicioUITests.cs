@@ -181,23 +181,28 @@ namespace SistemRest.Tests
             long id = Pedido(6, Tuple.Create(p[0], 1m), Tuple.Create(p[1], 1m)).IdPedido;
             RegistrarPedido f = AbrirPedido(6);
             Assert.True(Campo<GroupBox>(f, "gbAdmin").Visible);
-            Assert.Equal(2, Campo<DataGridView>(f, "gvPedido").Rows.Count);
+            DataGridView gv = Campo<DataGridView>(f, "gvPedido");
+            Assert.Equal(2, gv.Rows.Count);
+            // The saved last line is clicked and removed: the total follows.
+            gv.CurrentCell = gv.Rows[1].Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+            Invocar(f, "btnDelete_Click");
+            Assert.Equal("10", Campo<TextBox>(f, "txtTotal").Text);
             Agregar(f, p[2]);
-            Invocar(f, "btnAbajo_Click");
             Invocar(f, "btnAbajo_Click");
             Assert.Equal(new[] { "Nota del Plato" }, Dialogos(() => Invocar(f, "btnNota_Click"), DialogResult.OK, n => Campo<TextBox>(n, "txtNota").Text = "sin sal"));
             Invocar(f, "btnArriba_Click");
             Dialogos(() => Invocar(f, "btnNota_Click"), DialogResult.Cancel, n => Campo<TextBox>(n, "txtNota").Text = "descartada");
             Invocar(f, "btnArriba_Click");
             Invocar(f, "btnMas_Click");
-            Assert.Equal("30", Campo<TextBox>(f, "txtTotal").Text);
+            Assert.Equal("24", Campo<TextBox>(f, "txtTotal").Text);
             Assert.Equal(new[] { "Pedido Actualizado", "Imprimir Comanda" }, Dialogos(() => Invocar(f, "btnRegistrar_Click")));
 
             PedidoBE o = new PedidoBL().GET_Pedido_porMeza(6);
-            Assert.Equal(new object[] { id, 30m }, new object[] { o.IdPedido, o.Total });
+            Assert.Equal(new object[] { id, 24m }, new object[] { o.IdPedido, o.Total });
             var lineas = o.oListaPedidoDetalle.OrderBy(t => t.ItemId).ToList();
-            Assert.Equal(new[] { 2m, 1m, 1m }, lineas.Select(t => t.Cantidad));
-            Assert.Equal(new[] { "", "", "sin sal" }, lineas.Select(t => t.Nota ?? ""));
+            Assert.Equal(new[] { p[0].IdPlato, p[2].IdPlato }, lineas.Select(t => t.IdPlato));
+            Assert.Equal(new[] { 2m, 1m }, lineas.Select(t => t.Cantidad));
+            Assert.Equal(new[] { "", "sin sal" }, lineas.Select(t => t.Nota ?? ""));
             Assert.Equal(ConstantesBE.EstadoMeza.Ocupada, EstadoMeza(6));
         }
 
