@@ -73,8 +73,8 @@ namespace SistemRest.Tests
             using (MemoryStream m = new MemoryStream()) { b.Save(m, System.Drawing.Imaging.ImageFormat.Png); png = m.ToArray(); }
             using (Categorias f = Abrir<Categorias>())
             {
-                // Mono's file dialog (btnImagen_Click) never returned under Xvfb, so the test can hang: it
-                // is bypassed, and the chosen image is set as btnImagen_Click sets it.
+                // Driving Mono's file dialog (btnImagen_Click) from a test hung every run, so it is
+                // bypassed: the chosen image is set as btnImagen_Click sets it.
                 Campo<CategoriaBE>(f, "oCategoriaBE").Imagen = png;
                 Texto(f, "txtDescripcion", nombre);
                 Assert.Equal(new[] { Insertado }, Dialogos(() => Invocar(f, "btnGuardar_Click")));
