@@ -151,6 +151,7 @@ namespace appBusinessEntity
             PresentacionBE oPresentacionBE = new PresentacionBE();
             oPresentacionBE.IdPresentacion = this.IdPresentacion;
             oPresentacionBE.IdInsumo = this.IdInsumo;
+            oPresentacionBE.IdCompra = this.IdCompra;
             oPresentacionBE.IdCompra_Detalle = this.IdCompra_Detalle;
             oPresentacionBE.Operacion = this.Operacion;
             oPresentacionBE.Rendimiento = this.Rendimiento;

@@ -132,6 +132,7 @@ namespace appBusinessLogic
                             else if (obj.Operacion == ConstantesBE.Operacion.Actualizar)
                             {
                                 obj.IdPedido = oPedidoBE.IdPedido;
+                                obj.UserIdActua = oPedidoBE.UserIdActua;
                                 objDal.MOD_Pedido_Detalle(obj);
 
                                 //ACTUALIZAR STOCK de los insumos

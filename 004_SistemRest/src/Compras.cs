@@ -211,7 +211,10 @@ namespace SistemRest
                 cboProveedor.ValueMember = "IdProveedor";
                 cboProveedor.DataSource = oProveedorBL.LIS_Proveedores("");
             }
-            catch (Exception) { }
+            catch (Exception)
+            {
+                modGeneral_Function.MensajeError("Error al Cargar Proveedores");
+            }
         }
         private void txtDescripcion_TextChanged(object sender, EventArgs e)
         {
@@ -262,7 +265,7 @@ namespace SistemRest
                 }
                  
                 // Clearing happens only after a successful insert or update. If either throws, the
-                // catch skips it and the entered data stays on screen.
+                // catch shows an error and the entered data stays on screen.
                 Limpiar();
                 // New list instances are created because the previous ones were passed to the
                 // business layer.
@@ -276,6 +279,7 @@ namespace SistemRest
             }
             catch (Exception)
             {
+                modGeneral_Function.MensajeError("Error, Consulte con el administrador del Sistema");
             }
         }
 
@@ -291,12 +295,14 @@ namespace SistemRest
 
         private void btnEditar_Click(object sender, EventArgs e)
         {
-           
+                if (gvCompras.SelectedRows.Count == 0) { modGeneral_Function.SeleccioneparaEditar(); return; }
                 // This relies on the grid row order matching oListaCompraBE.
                 oCompraBE = oListaCompraBE[gvCompras.SelectedRows[0].Index];
                 Operacion = ConstantesBE.Operacion.Actualizar;
-                // Any pending line edit from before is discarded, so the next Add inserts.
+                // Any pending line edit from before is discarded, so the next Add inserts, and
+                // lines removed from another purchase are no longer sent for deletion.
                 OpPresentacion = ConstantesBE.Operacion.Insertar;
+                oListaPresentacionCompraDBE = new ListaPresentacionBE();
 
                 
                 cboTipoDocumento.SelectedValue=oCompraBE.IdTipoDocumento;
@@ -405,7 +411,7 @@ namespace SistemRest
         int index = 0;
         private void btnEdit_Click(object sender, EventArgs e)
         {
-            if (gvCompra.Rows.Count == 0) return;
+            if (gvCompra.SelectedRows.Count == 0) return;
             // This is a copy, so changes made in the entry fields reach the list only when btnAdd
             // writes it back at the saved index.
             oPresentacionSel = oListaPresentacionCompraBE[gvCompra.SelectedRows[0].Index].Clone();
@@ -458,6 +464,7 @@ namespace SistemRest
 
         private void btnDelete_Click(object sender, EventArgs e)
         {
+            if (gvCompra.SelectedRows.Count == 0) return;
             oPresentacionSel = oListaPresentacionCompraBE[gvCompra.SelectedRows[0].Index];
             // Lines with a nonzero IdCompra_Detalle go to oListaPresentacionCompraDBE, which MOD_Compra
             // receives as the removed lines. Other lines are simply dropped. The same instance is

@@ -1,5 +1,6 @@
 using System;
 using System.Text;
+using System.Configuration;
 using System.Windows.Forms;
 using CrystalDecisions.CrystalReports.Engine;
 using System.Net;
@@ -407,9 +408,9 @@ namespace SistemRest
             EliminarPDFS();
             MailMessage msg = new MailMessage ();
             // MailAddressCollection.Add accepts a comma-separated list, so several recipients can
-            // be typed in. Empty or malformed text throws here, before the try, and is not caught
-            // by this handler.
-            msg.To.Add(txtDestinatario.Text);
+            // be typed in. Empty or malformed text throws here: the user is told and nothing is sent.
+            try { msg.To.Add(txtDestinatario.Text); }
+            catch (Exception) { modGeneral_Function.MensajeError("Especifique un Destinatario Valido"); return; }
             msg.From = new MailAddress("admin@restsystem.example", "Administrador", Encoding.UTF8);
             msg.Subject  = "Reportes del Sistema SmartRest";
             msg.SubjectEncoding = System.Text.Encoding.UTF8;
@@ -432,9 +433,10 @@ namespace SistemRest
                 AdjuntarCompras (msg);
                 
                 // The default constructor may read mail settings from the application config, but
-                // the host, port and credentials set below replace those values.
+                // the host, port and credentials set below replace those values. The password is a
+                // setting of the application config (SmtpPassword), not part of the program.
                 SmtpClient client = new SmtpClient();
-                client.Credentials = new NetworkCredential("admin@restsystem.example", "SMTP_PASSWORD");
+                client.Credentials = new NetworkCredential("admin@restsystem.example", ConfigurationManager.AppSettings["SmtpPassword"]);
                 client.Port = 587;
                 client.Host = "mail.restsystem.example";
                 client.Send(msg);

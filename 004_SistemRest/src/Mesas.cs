@@ -110,6 +110,7 @@ namespace SistemRest
 				}
 				this.Controls.Add(groupBox);
 			} catch (Exception ex) {
+				modGeneral_Function.MensajeError("Error al Cargar Deliverys");
 			}
 		}
 
@@ -121,8 +122,8 @@ namespace SistemRest
 				lstMesa = bl.LIS_Meza(1);
 
 				// Grid size comes from the highest Columna and Fila among the tables. With an
-				// empty list, Max returns null and the cast below throws, so the catch leaves the
-				// form without a table grid.
+				// empty list, Max returns null and the cast below throws, so the catch shows an
+				// error and leaves the form without a table grid.
 				long? Columnas = lstMesa.Select(t => t.Columna).Max();
 				long? Filas = lstMesa.Select(t => t.Fila).Max();
 
@@ -186,6 +187,7 @@ namespace SistemRest
 				}
 				this.Controls.Add(tbl);
 			} catch (Exception ex) {
+				modGeneral_Function.MensajeError("Error al Cargar Mesas");
 			}
 		}
 
@@ -267,9 +269,11 @@ namespace SistemRest
 			// the Find calls in the click handlers.
 			TableLayoutPanel tlp = (TableLayoutPanel)this.Controls.Find("tlpMezas", false).FirstOrDefault();
 			this.Controls.Remove(tlp);
+			tlp?.Dispose();
 			CargarMesas();
 			GroupBox tlp2 = (GroupBox)this.Controls.Find("gbDelivery", false).FirstOrDefault();
 			this.Controls.Remove(tlp2);
+			tlp2?.Dispose();
 			CargarDeliverys();
 		}
 

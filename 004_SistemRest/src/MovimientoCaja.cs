@@ -40,6 +40,8 @@ namespace SistemRest
             // Both checks always run, so every missing field is flagged at once rather than
             // stopping at the first.
             bool bverificar = true;
+            // Markers of an earlier attempt are cleared first, so only the fields still wrong show one.
+            epError.Clear();
 
             // Anything below 0.01 is rejected, including zero and negatives; for example 0.005
             // fails.

@@ -129,8 +129,6 @@ namespace SistemRest
                 lAreaBE.Add(seleccione);
                 lAreaBE.AddRange(oAreaBL.LIS_Categoria());
 
-                lAreaBE.Add(seleccione);
-
                 cboBusqCategoria.DisplayMember = "Descripcion";
                 cboBusqCategoria.ValueMember = "IdCategoria";
 
@@ -155,6 +153,7 @@ namespace SistemRest
             }
             catch (Exception )
             {
+                modGeneral_Function.MensajeError("Error al Cargar Categorias");
             }
         }
 
@@ -247,11 +246,13 @@ namespace SistemRest
 
         private void btnEditar_Click(object sender, EventArgs e)
         {
-            // Throws if no row is selected. It assumes grid rows are in the same order as
-            // oListaPlatosBE.
+            if (gvPlatos.SelectedRows.Count == 0) { modGeneral_Function.SeleccioneparaEditar(); return; }
+            // It assumes grid rows are in the same order as oListaPlatosBE.
             oPlatoBE = oListaPlatosBE[gvPlatos.SelectedRows[0].Index];
             Operacion = ConstantesBE.Operacion.Actualizar;
             OpInsumo = ConstantesBE.Operacion.Insertar;
+            // Ingredients removed from another dish are no longer sent for deletion.
+            oListaInsumoProductoDBE = new ListaInsumoBE();
             txtDescripcion.Text = oPlatoBE.Nombre;
             txtPrecio.Value = oPlatoBE.Precio.ToString();
             txtCostoTotal.Text = oPlatoBE.CostoTotal.ToString("N2");
@@ -353,7 +354,7 @@ namespace SistemRest
                     {
                         oInsumoSel.Operacion = ConstantesBE.Operacion.Actualizar;
                     }
-                    oListaInsumoProductoBE[index] = oInsumoSel;
+                    oListaInsumoProductoBE[index] = oInsumoSel.Clone();
                     CalcularCostoTotal();
                 }
                 gvIngredientes.DataSource = null;
@@ -366,9 +367,7 @@ namespace SistemRest
 
         private void btnEdit_Click(object sender, EventArgs e)
         {
-            // Checks Rows but reads SelectedRows, so a grid with rows and no selection still
-            // throws.
-            if (gvIngredientes.Rows.Count == 0)
+            if (gvIngredientes.SelectedRows.Count == 0)
             {
                 return;
             }
@@ -380,7 +379,8 @@ namespace SistemRest
             txtCantidad.Value = oInsumoBE.Cantidad;
             txtUM.Text = oInsumoBE.Unidad;
             txtTotal.Value = oInsumoBE.Total;
-            oInsumoSel = oInsumoBE;
+            // A copy: the quantity typed next changes the line only when btnAdd_Click stores it.
+            oInsumoSel = oInsumoBE.Clone();
             OpInsumo = ConstantesBE.Operacion.Actualizar;
 
         }

@@ -659,6 +659,7 @@ namespace SistemRest
             }
             catch (Exception)
             {
+                modGeneral_Function.MensajeError("Error al Cargar el Pedido");
             }
         }
 
@@ -730,6 +731,7 @@ namespace SistemRest
                 }
                 catch (Exception)
                 {
+                    modGeneral_Function.MensajeError("Error al Agregar el Plato");
                 }
             }
         }
@@ -789,6 +791,8 @@ namespace SistemRest
         private void btnArriba_Click(object sender, EventArgs e)
         {
             // Subir
+            if (gvPedido.SelectedRows.Count == 0)
+                return;
             foreach (DataGridViewRow Row in gvPedido.Rows)
             {
                 if (Row.Index == gvPedido.SelectedRows[0].Index - 1)
@@ -803,6 +807,8 @@ namespace SistemRest
         private void btnAbajo_Click(object sender, EventArgs e)
         {
             // Bajar
+            if (gvPedido.SelectedRows.Count == 0)
+                return;
             foreach (DataGridViewRow Row in gvPedido.Rows)
             {
                 if (Row.Index == gvPedido.SelectedRows[0].Index + 1)
@@ -857,6 +863,7 @@ namespace SistemRest
             Frm.ShowDialog();
             string Text = Frm.txtNota.Text;
             Frm.txtNota.SelectedText = "";
+            Frm.Dispose();
             oListaPedidoDetalleBE[gvPedido.SelectedRows[0].Index].Nota = Text;
 
             if (oListaPedidoDetalleBE[gvPedido.SelectedRows[0].Index].IdPedido_Detalle == 0)
@@ -995,7 +1002,8 @@ namespace SistemRest
                 CategoriaBL oCategoriaBL = new CategoriaBL();
                 ListaCategoriaBE oListaCategoriaBE = new ListaCategoriaBE();
                 oListaCategoriaBE = oCategoriaBL.LIS_Categoria();
-                PriCateg = oListaCategoriaBE.Select(t => t.IdCategoria).Min();
+                // With no categories yet there is no first one: no buttons, and no dishes to load.
+                PriCateg = oListaCategoriaBE.Select(t => t.IdCategoria).DefaultIfEmpty().Min();
 
                 // Creación de panel auxiliar.
                 // Determinamos cuantas filas van a ver alojadas en el panel, si hay -1 es por que inicia desde 0.
@@ -1053,6 +1061,7 @@ namespace SistemRest
             }
             catch (Exception)
             {
+                modGeneral_Function.MensajeError("Error al Cargar Categorias");
             }
         }
 
@@ -1068,6 +1077,8 @@ namespace SistemRest
                     oBoton.Name = PriCateg.ToString();
                 }
                 // Eliminamos el contenido de la Grilla
+                // The old panel and its buttons are disposed, not only taken off.
+                foreach (Control oAnterior in lblTitulo.Controls.Cast<Control>().ToList()) oAnterior.Dispose();
                 lblTitulo.Controls.Clear();
                 // Cargamos los Platos de la Categoria
                 PlatosBL oPlatosBL = new PlatosBL();

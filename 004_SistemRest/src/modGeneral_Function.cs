@@ -58,12 +58,14 @@ namespace SistemRest
             // Modal: the caller waits here until the dialog is closed.
             MostrarDemo demo = new MostrarDemo();
             demo.ShowDialog();
+            demo.Dispose();
         }
 
         public static void RequerimientosReportes()
         {
             RequerimientoReportes reque = new RequerimientoReportes();
             reque.ShowDialog();
+            reque.Dispose();
         }
         
         /// <summary>
@@ -91,7 +93,7 @@ namespace SistemRest
         
         public static void MensajeExclamacion(String p_Message)
         {
-            MessageBox.Show(p_Message, ModGeneralVar.g_ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+            MessageBox.Show(p_Message, ModGeneralVar.g_ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
         }
         
         public static void RegistroInsertado()

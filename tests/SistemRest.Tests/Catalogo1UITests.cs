@@ -232,6 +232,30 @@ namespace SistemRest.Tests
             }
         }
 
+        [Fact]
+        public void Platos_LoQuitadoDeUnPlatoQuedaSiSeGuardaOtroYUnaCantidadSinAgregarNoCambiaElCosto()
+        {
+            InsumoBE papa = Insumo(0, 2.5m), pollo = Insumo(0, 9m);
+            PlatosBE p = Plato(15, Tuple.Create(papa, 0.5m), Tuple.Create(pollo, 0.3m)), q = Plato(12, Tuple.Create(papa, 0.4m));
+            using (Platos f = Abrir<Platos>())
+            {
+                Texto(f, "txtCategoria", p.Nombre);
+                Invocar(f, "btnEditar_Click");
+                Fila(f, "gvIngredientes", 0);
+                Invocar(f, "btnDelete_Click");
+                Texto(f, "txtCategoria", q.Nombre);
+                Invocar(f, "btnEditar_Click");
+                Fila(f, "gvIngredientes", 0);
+                Invocar(f, "btnEdit_Click");
+                Campo<RadMaskedEditBox>(f, "txtCantidad").Value = 0.9m;
+                Linea(f, "cboListaInsumo", pollo.IdInsumo, 0.1m);
+                Assert.Equal(1.9m.ToString("N2"), Campo<TextBox>(f, "txtCostoTotal").Text);
+                Assert.Equal(new[] { "Plato Actualizado" }, Dialogos(() => Invocar(f, "btnGuardar_Click")));
+                Assert.Equal(new[] { papa.IdInsumo, pollo.IdInsumo }, new Platos_InsumoBL().LIS_PlatosInsumo(p.IdPlato).Select(t => t.IdInsumo));
+                Assert.Equal(new[] { 1m, 0.9m }, new Platos_InsumoBL().LIS_PlatosInsumo(q.IdPlato).Select(t => t.Total));
+            }
+        }
+
         static int FilaCompra(Compras f, long idCompra)
         {
             return Campo<ListaCompraBE>(f, "oListaCompraBE").FindIndex(t => t.IdCompra == idCompra);
@@ -295,6 +319,44 @@ namespace SistemRest.Tests
                 Assert.Equal(new[] { "Compra Actualizada" }, Dialogos(() => Invocar(f, "btnGuardar_Click")));
                 Assert.Equal(100m, Stock(papa.IdInsumo));
                 Assert.Equal(new[] { saco.IdPresentacion }, new Compra_DetalleBL().GET_CompraDetalle(id).Select(t => t.IdPresentacion));
+            }
+        }
+
+        [Fact]
+        public void Compras_LoQuitadoDeUnaCompraQuedaSiSeGuardaOtraYLosErroresSeAvisan()
+        {
+            ProveedorBE prov = Proveedor();
+            PresentacionBE saco = Presentacion("Saco", 50, 100), bolsa = Presentacion("Bolsa", 5, 12);
+            Insumo(0, 2.5m, saco, bolsa);
+            string a = Unico("F003"), b = Unico("F004");
+            using (Compras f = Abrir<Compras>())
+            {
+                foreach (string doc in new[] { a, b })
+                {
+                    Linea(f, "cboPresentacion", saco.IdPresentacion, 1);
+                    Linea(f, "cboPresentacion", bolsa.IdPresentacion, 1);
+                    Texto(f, "txtNroDocumento", doc);
+                    // Without a supplier the save fails, and says so.
+                    Campo<ComboBox>(f, "cboProveedor").SelectedIndex = -1;
+                    Assert.Equal(new[] { "Error, Consulte con el administrador del Sistema" }, Dialogos(() => Invocar(f, "btnGuardar_Click")));
+                    Elegir(f, "cboProveedor", prov.IdProveedor);
+                    Assert.Equal(new[] { "Compra Registrada" }, Dialogos(() => Invocar(f, "btnGuardar_Click")));
+                }
+                ListaCompraBE compras = Campo<ListaCompraBE>(f, "oListaCompraBE");
+                long idA = compras.Single(t => t.NroDoc == a).IdCompra, idB = compras.Single(t => t.NroDoc == b).IdCompra;
+                Fila(f, "gvCompras", FilaCompra(f, idA));
+                Invocar(f, "btnEditar_Click");
+                Fila(f, "gvCompra", 0);
+                Invocar(f, "btnDelete_Click");
+                Fila(f, "gvCompras", FilaCompra(f, idB));
+                Invocar(f, "btnEditar_Click");
+                Assert.Equal(new[] { "Compra Actualizada" }, Dialogos(() => Invocar(f, "btnGuardar_Click")));
+                Assert.Equal(2, new Compra_DetalleBL().GET_CompraDetalle(idA).Count);
+
+                // No line left to remove, no purchase selected to edit.
+                Invocar(f, "btnDelete_Click");
+                Campo<DataGridView>(f, "gvCompras").ClearSelection();
+                Assert.Equal(new[] { "Seleccione un Registro para Editar" }, Dialogos(() => Invocar(f, "btnEditar_Click")));
             }
         }
     }

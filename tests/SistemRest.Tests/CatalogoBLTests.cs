@@ -192,6 +192,10 @@ namespace SistemRest.Tests
             cambios.Add(new ImpresoraBE { Area = barra.Area, Nombre = "EPSON TM-88" });
             ibl.MOD_Impresoras(cambios);
             Assert.Equal("EPSON TM-88", ibl.Obtener(new ImpresoraBE { Area = barra.Area }).Nombre);
+            // An area with no printer row yet gets one when its printer is set.
+            string terraza = Unico("Terraza");
+            ibl.MOD_Impresoras(new ListaImpresoraBE { new ImpresoraBE { Area = terraza, Nombre = "EPSON TM-30" } });
+            Assert.Equal("EPSON TM-30", ibl.Obtener(new ImpresoraBE { Area = terraza }).Nombre);
         }
 
         [Fact]

@@ -150,6 +150,12 @@ namespace SistemRest.Tests
             Agregar(f, p[2]);
             DataGridView gv = Campo<DataGridView>(f, "gvPedido");
             Assert.Equal(3, gv.Rows.Count);
+            // With no line selected the arrows do nothing.
+            gv.ClearSelection();
+            Invocar(f, "btnArriba_Click");
+            Invocar(f, "btnAbajo_Click");
+            Assert.Empty(gv.SelectedRows);
+            gv.Rows[0].Selected = true;
             Invocar(f, "btnAbajo_Click");
             Invocar(f, "btnAbajo_Click");
             Assert.Equal(2, Seleccionada(f));

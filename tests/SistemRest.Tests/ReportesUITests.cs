@@ -126,7 +126,7 @@ namespace SistemRest.Tests
             public void Dispose() { oyente.Stop(); hilo.Join(5000); }
         }
 
-        static List<string> Enviar()
+        static List<string> Enviar(string destinatario = null)
         {
             using (EnviarReportes f = new EnviarReportes())
             {
@@ -134,6 +134,7 @@ namespace SistemRest.Tests
                 // carpeta Pdfs es la que la compilación deja junto a las pruebas.
                 typeof(EnviarReportes).GetField("rutaInstallReports", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(f, Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Pdfs") + @"\");
                 f.Show();
+                if (destinatario != null) Formularios.Campo<TextBox>(f, "txtDestinatario").Text = destinatario;
                 return Formularios.Dialogos(() => Formularios.Invocar(f, "btnEnviar_Click"));
             }
         }
@@ -142,6 +143,7 @@ namespace SistemRest.Tests
         public void EnviarReportes_SinServidorAvisaYDespuesEntregaUnCorreoConLosSieteReportes()
         {
             Assert.True(datos.Value);
+            Assert.Equal(new[] { "Especifique un Destinatario Valido" }, Enviar(""));
             Assert.Equal(new[] { "Error al Enviar Correo con Reportes" }, Enviar());
             using (ServidorSmtp smtp = new ServidorSmtp())
             {

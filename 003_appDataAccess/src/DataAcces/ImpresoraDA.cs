@@ -42,17 +42,21 @@ namespace appDataAccess.DataAcces
 
 
         /// <summary>
-        /// Changes the printer name for an area, using the first row that matches.
+        /// Changes the printer name for an area, using the first row that matches; an area with no
+        /// printer yet gets a new row.
         /// </summary>
         public void  MOD_Impresora(ImpresoraBE pImpresoraBE)
         {
             try
             {
                 Impresora oImpresora = new Impresora();
-                // When no printer exists for the area, this returns null and the next line throws
-                // a NullReferenceException.
                 oImpresora = Entidades.Impresora.Where(t => t.Area == pImpresoraBE.Area).FirstOrDefault();
-
+                if (oImpresora == null)
+                {
+                    oImpresora = new Impresora();
+                    oImpresora.Area = pImpresoraBE.Area;
+                    Entidades.AddToImpresora(oImpresora);
+                }
 
                 oImpresora.Nombre = pImpresoraBE.Nombre;
                

@@ -219,8 +219,8 @@ namespace appDataAccess.DataAcces
 
                 // The reader's column names must match the procedure's result set; a missing
                 // column throws when it is read.
-                IDataReader R = Entidades.ExecuteStoredProcedure("SP_ResumenVentas", pintIdCaja);
-
+                // The reader is closed when the rows are read, or when reading one throws.
+                using (IDataReader R = Entidades.ExecuteStoredProcedure("SP_ResumenVentas", pintIdCaja))
                 while (R.Read())
                 {
                     VwResumenVentaBE oVwResumenVentaBE = new VwResumenVentaBE();

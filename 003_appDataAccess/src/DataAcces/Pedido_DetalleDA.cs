@@ -76,10 +76,10 @@ namespace appDataAccess.DataAcces
                 oPedido_Detalle.Nota = pbePedido_DetalleBE.Nota;
                 oPedido_Detalle.Precio = pbePedido_DetalleBE.Precio;
                 oPedido_Detalle.SubTotal = pbePedido_DetalleBE.SubTotal;
-                oPedido_Detalle.UserIdCrea = pbePedido_DetalleBE.UserIdCrea;
-                // The creation date is set to the current time on every update, not only on
-                // insert.
-                oPedido_Detalle.FechaCrea = DateTime.Now;
+                oPedido_Detalle.UserIdActua = pbePedido_DetalleBE.UserIdActua;
+                // Only the update audit fields are set here; UserIdCrea and FechaCrea keep their
+                // stored values.
+                oPedido_Detalle.FechaActua = DateTime.Now;
                 oPedido_Detalle.Cantidad = pbePedido_DetalleBE.Cantidad;
                 Entidades.SaveChanges();
                 return pbePedido_DetalleBE;

@@ -25,8 +25,8 @@ namespace appDataAccess.Extensions
             // The store connection is the provider connection under the entity connection; this
             // cast assumes the context was built on an EntityConnection.
             var connection = ((System.Data.Entity.Core.EntityClient.EntityConnection)objectContext.Connection).StoreConnection;
-            // Records whether this call opened the connection. The flag is not used again, so the
-            // connection stays open after the call returns.
+            // Records whether this call opened the connection, so that closing the reader closes it
+            // again.
             bool weopenedIt = connection.State == ConnectionState.Closed;
 
             if (weopenedIt) connection.Open();
@@ -64,7 +64,7 @@ namespace appDataAccess.Extensions
             }
             // The reader depends on the open connection, so the caller must not close the
             // context's connection before it finishes reading.
-            return cmd.ExecuteReader(); 
+            return cmd.ExecuteReader(weopenedIt ? CommandBehavior.CloseConnection : CommandBehavior.Default); 
         }
 
         /// <summary>
@@ -84,21 +84,25 @@ namespace appDataAccess.Extensions
 
             SQLiteConnection conn = (SQLiteConnection)connection;
              
-            SQLiteCommand cmd = new SQLiteCommand(command,conn); 
-            
-            cmd.CommandType = CommandType.StoredProcedure;
+            // As in the first overload, the procedure's SQL text is read by name and run as text.
+            SQLiteCommand cmd = new SQLiteCommand("SELECT Sentencia FROM Procedimiento WHERE Nombre = @Nombre", conn);
+            cmd.Parameters.AddWithValue("@Nombre", command);
+            cmd.CommandText = (string)cmd.ExecuteScalar();
+            cmd.CommandType = CommandType.Text;
              
-            // Same RemoveAt(0) precondition as the first overload: the collection must already
-            // hold a parameter.
+            // Drops the @Nombre parameter of the lookup, as in the first overload.
             cmd.Parameters.RemoveAt(0);
 
              
-            SQLiteParameter[] cmdParameterArray = new SQLiteParameter[cmd.Parameters.Count];
-            cmd.Parameters.CopyTo(cmdParameterArray, 0);
+            // SQLiteParameterCollection.CopyTo is not implemented, so the snapshot is taken by
+            // enumerating the collection.
+            SQLiteParameter[] cmdParameterArray = cmd.Parameters.Cast<SQLiteParameter>().ToArray();
 
             // The dictionary holds the parameter objects themselves rather than copies of their
-            // values, so values filled in during execution can be read from them.
+            // values, so values filled in during execution can be read from them. The text's ?
+            // marks are plain inputs, one unnamed parameter each, so none is collected here.
             outputParams = new Dictionary<string, DbParameter>();
+            while (cmd.Parameters.Count < parameters.Length) cmd.Parameters.Add(new SQLiteParameter());
             for (int i = 0; i < parameters.Count(); i++)
             {
                 // Direction is read from the existing parameter; only Output and InputOutput
@@ -113,7 +117,7 @@ namespace appDataAccess.Extensions
                 cmd.Parameters[i].Value = parameters[i];
 
             }
-            return cmd.ExecuteReader(); 
+            return cmd.ExecuteReader(weopenedIt ? CommandBehavior.CloseConnection : CommandBehavior.Default); 
         }
 
         /// <summary>
@@ -132,17 +136,21 @@ namespace appDataAccess.Extensions
 
             SQLiteConnection conn = (SQLiteConnection)connection;
              
-            SQLiteCommand cmd = new SQLiteCommand(command,conn); 
-            
-            cmd.CommandType = CommandType.StoredProcedure;
+            // As in the first overload, the procedure's SQL text is read by name and run as text.
+            SQLiteCommand cmd = new SQLiteCommand("SELECT Sentencia FROM Procedimiento WHERE Nombre = @Nombre", conn);
+            cmd.Parameters.AddWithValue("@Nombre", command);
+            cmd.CommandText = (string)cmd.ExecuteScalar();
+            cmd.CommandType = CommandType.Text;
              
             cmd.Parameters.RemoveAt(0);
 
              
-            SQLiteParameter[] cmdParameterArray = new SQLiteParameter[cmd.Parameters.Count];
-            cmd.Parameters.CopyTo(cmdParameterArray, 0);
+            // SQLiteParameterCollection.CopyTo is not implemented, so the snapshot is taken by
+            // enumerating the collection.
+            SQLiteParameter[] cmdParameterArray = cmd.Parameters.Cast<SQLiteParameter>().ToArray();
 
-            
+            // One unnamed parameter for each ? mark of the text, bound by position.
+            while (cmd.Parameters.Count < parameters.Length) cmd.Parameters.Add(new SQLiteParameter());
             for (long i = 0; i < parameters.Count(); i++)
             {
                 if (parameters[i] == null)
@@ -157,10 +165,11 @@ namespace appDataAccess.Extensions
             }
 
             // The adapter runs the command and loads every row into memory, so the result no
-            // longer needs the connection.
+            // longer needs the connection: it is closed again when this call opened it.
             DataTable dt = new DataTable();
             SQLiteDataAdapter adapter = new SQLiteDataAdapter(cmd);
-            adapter.Fill(dt);
+            try { adapter.Fill(dt); }
+            finally { adapter.Dispose(); cmd.Dispose(); if (weopenedIt) connection.Close(); }
             return dt;
         }
 
@@ -174,16 +183,20 @@ namespace appDataAccess.Extensions
 
             SQLiteConnection conn = (SQLiteConnection)connection;
              
-            SQLiteCommand cmd = new SQLiteCommand(command,conn); 
-            
-            cmd.CommandType = CommandType.StoredProcedure;
+            // As in the first overload, the procedure's SQL text is read by name and run as text.
+            SQLiteCommand cmd = new SQLiteCommand("SELECT Sentencia FROM Procedimiento WHERE Nombre = @Nombre", conn);
+            cmd.Parameters.AddWithValue("@Nombre", command);
+            cmd.CommandText = (string)cmd.ExecuteScalar();
+            cmd.CommandType = CommandType.Text;
              
             cmd.Parameters.RemoveAt(0);
 
              
-            SQLiteParameter[] cmdParameterArray = new SQLiteParameter[cmd.Parameters.Count];
-            cmd.Parameters.CopyTo(cmdParameterArray, 0);
+            // SQLiteParameterCollection.CopyTo is not implemented, so the snapshot is taken by
+            // enumerating the collection.
+            SQLiteParameter[] cmdParameterArray = cmd.Parameters.Cast<SQLiteParameter>().ToArray();
 
+            while (cmd.Parameters.Count < parameters.Length) cmd.Parameters.Add(new SQLiteParameter());
             for (long i = 0; i < parameters.Count(); i++)
             {
                 // Null arguments are passed through unchanged here rather than replaced by
@@ -191,7 +204,8 @@ namespace appDataAccess.Extensions
                 cmd.Parameters[(int)i].Value = parameters[i];
 
             }
-            cmd.ExecuteNonQuery(); 
+            try { cmd.ExecuteNonQuery(); }
+            finally { cmd.Dispose(); if (weopenedIt) connection.Close(); }
         }
 
         public static string ExecuteStoredProcScalar(this ObjectContext objectContext, string command, params object[] parameters)
@@ -204,16 +218,20 @@ namespace appDataAccess.Extensions
 
             SQLiteConnection conn = (SQLiteConnection)connection;
              
-            SQLiteCommand cmd = new SQLiteCommand(command,conn); 
-            
-            cmd.CommandType = CommandType.StoredProcedure;
+            // As in the first overload, the procedure's SQL text is read by name and run as text.
+            SQLiteCommand cmd = new SQLiteCommand("SELECT Sentencia FROM Procedimiento WHERE Nombre = @Nombre", conn);
+            cmd.Parameters.AddWithValue("@Nombre", command);
+            cmd.CommandText = (string)cmd.ExecuteScalar();
+            cmd.CommandType = CommandType.Text;
              
             cmd.Parameters.RemoveAt(0);
 
              
-            SQLiteParameter[] cmdParameterArray = new SQLiteParameter[cmd.Parameters.Count];
-            cmd.Parameters.CopyTo(cmdParameterArray, 0);
+            // SQLiteParameterCollection.CopyTo is not implemented, so the snapshot is taken by
+            // enumerating the collection.
+            SQLiteParameter[] cmdParameterArray = cmd.Parameters.Cast<SQLiteParameter>().ToArray();
 
+            while (cmd.Parameters.Count < parameters.Length) cmd.Parameters.Add(new SQLiteParameter());
             for (int i = 0; i < parameters.Count(); i++)
             {
                 cmd.Parameters[i].Value = parameters[i];
@@ -221,7 +239,8 @@ namespace appDataAccess.Extensions
             }
             // Convert.ToString gives an empty string for a null result and for DBNull.Value, so an
             // empty string may also mean "no row".
-            sout = Convert.ToString(cmd.ExecuteScalar());
+            try { sout = Convert.ToString(cmd.ExecuteScalar()); }
+            finally { cmd.Dispose(); if (weopenedIt) connection.Close(); }
             return sout;
         }
         public static IDataReader ExecuteQuery(this ObjectContext objectContext, string query,
@@ -241,7 +260,8 @@ namespace appDataAccess.Extensions
                 // AddWithValue infers each parameter's type from the runtime type of its value.
                 cmd.Parameters.AddWithValue(paramKvp.Key,paramKvp.Value);
             }
-            return cmd.ExecuteReader();
+            // Closing the reader closes the connection again when this call opened it.
+            return cmd.ExecuteReader(weopenedIt ? CommandBehavior.CloseConnection : CommandBehavior.Default);
         }
     }
 }
