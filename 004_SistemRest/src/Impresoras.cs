@@ -27,8 +27,9 @@ namespace SistemRest
             try
             {
                 ImpresoraBL oImpresoraBL = new ImpresoraBL();
-                cboCocina.Text = oImpresoraBL.Obtener(new ImpresoraBE { Area = "Cocina" }).Nombre;
-                cboCaja.Text = oImpresoraBL.Obtener(new ImpresoraBE { Area = "Caja" }).Nombre;
+                // An area with no printer yet (Obtener gives null) starts blank; saving creates it.
+                cboCocina.Text = oImpresoraBL.Obtener(new ImpresoraBE { Area = "Cocina" })?.Nombre;
+                cboCaja.Text = oImpresoraBL.Obtener(new ImpresoraBE { Area = "Caja" })?.Nombre;
             }
             catch (Exception)
             {

@@ -148,6 +148,7 @@ namespace SistemRest
                 beMovimiento.IdTipo = long.Parse(cboTipoMovimiento.SelectedValue.ToString());
                 beMovimiento.Nota = txtNota.Text;
                 beMovimiento.Monto = decimal.Parse(txtMonto.Value.ToString());
+                beMovimiento.UserIdCrea = ModGeneralVar.gUserData.IdEmpleado;
 
                 blMovimiento.INS_Movimiento(beMovimiento);
 

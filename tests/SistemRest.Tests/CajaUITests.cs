@@ -80,10 +80,11 @@ namespace SistemRest.Tests
                 Assert.Equal("Pago a proveedores", Campo<ComboBox>(f, "cboConcepto").Text);
                 Assert.Equal("", Campo<TextBox>(f, "txtNota").Text);
             }
-            var filas = Movimientos(caja.IdCaja).Select(t => new { t.IdTipo, t.IdConcepto, t.IdMoneda, Monto = (decimal)t.Monto, t.Nota }).ToList();
+            var filas = Movimientos(caja.IdCaja).Select(t => new { t.IdTipo, t.IdConcepto, t.IdMoneda, Monto = (decimal)t.Monto, t.Nota, t.UserIdCrea }).ToList();
+            long usuario = ModGeneralVar.gUserData.IdEmpleado;
             Assert.Equal(2, filas.Count);
-            Assert.Equal(new { IdTipo = 1L, IdConcepto = 1L, IdMoneda = 1L, Monto = 50m, Nota = "Sencillo del banco" }, filas[0]);
-            Assert.Equal(new { IdTipo = 2L, IdConcepto = 1L, IdMoneda = 2L, Monto = 20m, Nota = "Pago de hielo" }, filas[1]);
+            Assert.Equal(new { IdTipo = 1L, IdConcepto = 1L, IdMoneda = 1L, Monto = 50m, Nota = "Sencillo del banco", UserIdCrea = usuario }, filas[0]);
+            Assert.Equal(new { IdTipo = 2L, IdConcepto = 1L, IdMoneda = 2L, Monto = 20m, Nota = "Pago de hielo", UserIdCrea = usuario }, filas[1]);
         }
 
         [Fact]
