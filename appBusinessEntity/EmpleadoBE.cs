@@ -101,4 +101,6 @@ namespace appBusinessEntity
         {
         }
     }
+    public class ListaEmpleadoBE : List<EmpleadoBE>
+    { public ListaEmpleadoBE() { } }
 }

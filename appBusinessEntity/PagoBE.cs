@@ -95,11 +95,4 @@ namespace appBusinessEntity
     }
     public class ListaPagoBE : List<PagoBE>
     { public ListaPagoBE() { } }
-
-    /// <summary>
-    /// List type for EmpleadoBE, declared in this file although the element type is defined
-    /// elsewhere.
-    /// </summary>
-    public class ListaEmpleadoBE : List<EmpleadoBE>
-    { public ListaEmpleadoBE() { } }
 }

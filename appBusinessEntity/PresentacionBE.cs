@@ -172,10 +172,4 @@ namespace appBusinessEntity
     }
     public class ListaPresentacionBE : List<PresentacionBE>
     { public ListaPresentacionBE() { } }
-
-    public class Item
-    { public Item() { } }
-
-    public class ListItem : List<Item>
-    { public ListItem() { } }
 }
