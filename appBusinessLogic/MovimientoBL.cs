@@ -11,14 +11,14 @@ namespace appBusinessLogic
     public class MovimientoBL
     {
         /// <summary>
-        /// Lists the movements of one register, filtered by the given movement id.
+        /// Lists the movements of one register, filtered by the given movement type.
         /// </summary>
-        public ListaMovimientoBE LIS_MovimientoporTipo(long pintIdMovimiento, long pintIdCaja)
+        public ListaMovimientoBE LIS_MovimientoporTipo(long pintIdTipoMovimiento, long pintIdCaja)
         {
             try
             {
                 using (MovimientoDA DA = new MovimientoDA())
-                    return DA.LIS_MovimientoporTipo(pintIdMovimiento, pintIdCaja);
+                    return DA.LIS_MovimientoporTipo(pintIdTipoMovimiento, pintIdCaja);
             }
             catch (Exception ex)
             {

@@ -20,9 +20,9 @@ namespace appBusinessLogic
             try
             {
                 // The header is inserted first because the lines need the IdPedido it produces.
-                using (PedidoDA oDALLLPedido = new PedidoDA())
+                using (PedidoDA oDALPedido = new PedidoDA())
                 {
-                    oDALLLPedido.INS_Pedido(oPedidoBE);
+                    oDALPedido.INS_Pedido(oPedidoBE);
                 }
                 //REGISTRAR ITEMS DE PEDIDO
                 foreach (Pedido_DetalleBE obj in oPedidoBE.oListaPedidoDetalle)
@@ -76,9 +76,9 @@ namespace appBusinessLogic
             try
             {
 
-                using (PedidoDA oDALLLPedido = new PedidoDA())
+                using (PedidoDA oDALPedido = new PedidoDA())
                 {
-                    oDALLLPedido.MOD_Pedido(oPedidoBE);
+                    oDALPedido.MOD_Pedido(oPedidoBE);
                 }
 
                 //DEVOLVER STOCK
@@ -192,15 +192,15 @@ namespace appBusinessLogic
                     }
                 }
 
-                using (Pedido_DetalleDA oDALLLPedido = new Pedido_DetalleDA())
+                using (Pedido_DetalleDA oDALPedidoDetalle = new Pedido_DetalleDA())
                 {
                     // Deletes every line of the order by IdPedido.
-                    oDALLLPedido.ELI_Pedido_Detalle(oPedidoBE.IdPedido);
+                    oDALPedidoDetalle.ELI_Pedido_Detalle(oPedidoBE.IdPedido);
                 }
 
-                using (PedidoDA oDALLLPedido = new PedidoDA())
+                using (PedidoDA oDALPedido = new PedidoDA())
                 {
-                    oDALLLPedido.ELI_Pedido(oPedidoBE);
+                    oDALPedido.ELI_Pedido(oPedidoBE);
                 }
 
                 using (MezaDA objDal = new MezaDA())
