@@ -35,8 +35,6 @@ namespace appBusinessLogic
         {
             try
             {
-                bool blnRetorno = false;
-
                 using (PedidoDA DA = new PedidoDA())
                     DA.Facturar_Pedido(oPedidoBE);
 
@@ -56,8 +54,7 @@ namespace appBusinessLogic
                     oMezaBE.Estado = ConstantesBE.EstadoMeza.Disponible;
                     DA.MOD_Meza(oMezaBE);
                 }
-                blnRetorno = true;
-                return blnRetorno;
+                return true;
             }
             catch (Exception)
             {
