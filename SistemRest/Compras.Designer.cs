@@ -517,7 +517,7 @@ namespace SistemRest
             this.Name = "Compras";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Compras";
-            this.Load += new System.EventHandler(this.RegistrarCategorias_Load);
+            this.Load += new System.EventHandler(this.Compras_Load);
             this.tbCompras.ResumeLayout(false);
             this.tpCompras.ResumeLayout(false);
             this.tpCompras.PerformLayout();

@@ -134,7 +134,7 @@ namespace SistemRest
             return b;
         }
 
-        private void RegistrarCategorias_Load(object sender, EventArgs e)
+        private void Compras_Load(object sender, EventArgs e)
         {
             rdtpFin.Value = DateTime.Now;
             rdtFechaCompra.Value = DateTime.Now;

@@ -489,7 +489,7 @@ namespace SistemRest
             this.Name = "Platos";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Productos";
-            this.Load += new System.EventHandler(this.RegistrarCategorias_Load);
+            this.Load += new System.EventHandler(this.Platos_Load);
             this.tbProducto.ResumeLayout(false);
             this.tpProducto.ResumeLayout(false);
             this.tpProducto.PerformLayout();

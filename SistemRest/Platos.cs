@@ -56,7 +56,7 @@ namespace SistemRest
         /// CargarCategoriasBusq must run before CargarPlatos, because CargarPlatos reads
         /// cboBusqCategoria.SelectedValue.
         /// </summary>
-        private void RegistrarCategorias_Load(object sender, EventArgs e)
+        private void Platos_Load(object sender, EventArgs e)
         {
             modGeneral_Function.SetupDataGridsinFill(gvIngredientes);
             modGeneral_Function.SetupDataGridsinFill(gvPlatos);
