@@ -241,8 +241,8 @@ namespace SistemRest
                     oCompraBE.EsActivo = true;
                     oCompraBE.UserIdCrea = ModGeneralVar.gUserData.IdEmpleado;
 
-                    CompraBL photelBL = new CompraBL();
-                    photelBL.INS_Compra(oCompraBE, oListaPresentacionCompraBE);
+                    CompraBL oCompraBL = new CompraBL();
+                    oCompraBL.INS_Compra(oCompraBE, oListaPresentacionCompraBE);
 
                     MessageBox.Show("Compra Registrada", "Registrado", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 
@@ -257,8 +257,8 @@ namespace SistemRest
                     
                     oCompraBE.UserIdActua = ModGeneralVar.gUserData.IdEmpleado;
 
-                    CompraBL photelBL = new CompraBL();
-                    photelBL.MOD_Compra(oCompraBE, oListaPresentacionCompraBE, oListaPresentacionCompraDBE);
+                    CompraBL oCompraBL = new CompraBL();
+                    oCompraBL.MOD_Compra(oCompraBE, oListaPresentacionCompraBE, oListaPresentacionCompraDBE);
 
                     MessageBox.Show("Compra Actualizada", "Actualizado", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 
@@ -325,7 +325,7 @@ namespace SistemRest
         {
             try
             {
-                PlatosBL photelBL = new PlatosBL();
+                PlatosBL oPlatosBL = new PlatosBL();
 
                 oCompraBE = oListaCompraBE[gvCompras.SelectedRows[0].Index];
                 CargarCompras();
