@@ -94,34 +94,34 @@ namespace SistemRest
 
         private bool VerificarDatosCompra()
         {
-            bool b = true;
+            bool Correcto = true;
             // Only the document number and the existence of at least one line are checked here.
             if (txtNroDocumento.Text == "")
             {
                 epError.SetError(txtNroDocumento, "Especifique Numero de Documento");
-                b = false;
+                Correcto = false;
             }
             if (gvCompra.Rows.Count == 0)
             {
                 modGeneral_Function.MensajeError("Especifique Presentaciones a Comprar");
-                b = false;
+                Correcto = false;
             }
-            return b;
+            return Correcto;
         }
 
         private bool VerificarDatos()
         {
-            bool b = true;
+            bool Correcto = true;
             if (cboPresentacion.SelectedValue == null)
             {
                 epError.SetError(cboPresentacion, "Seleccione una Presentacion");
-                b = false;
+                Correcto = false;
             }
             // Zero or negative quantities are rejected. The smallest accepted quantity is 0.0001.
             if (Convert.ToDecimal(txtCantidad.Value) < 0.0001M)
             {
                 epError.SetError(txtCantidad, "Especifique Cantidad");
-                b = false;
+                Correcto = false;
             }
 
             // Only new lines are checked for duplicates. In update mode the line being edited
@@ -129,9 +129,9 @@ namespace SistemRest
             if ((oListaPresentacionCompraBE.Where(t => t.IdPresentacion == oPresentacionSel.IdPresentacion).FirstOrDefault() != null) && OpPresentacion == ConstantesBE.Operacion.Insertar)
             {
                 modGeneral_Function.MensajeError("Ya se ingreso la Presentación Seleccionada");
-                b = false;
+                Correcto = false;
             }
-            return b;
+            return Correcto;
         }
 
         private void Compras_Load(object sender, EventArgs e)

@@ -73,24 +73,24 @@ namespace SistemRest
 
         private bool VerificarDatos()
         {
-            bool b = true;
+            bool Correcto = true;
             epError.Clear();
             if (txtDescripcion.Text.Trim() == "")
-            { epError.SetError(txtDescripcion, "Especifique Descripcion"); b = false; }
+            { epError.SetError(txtDescripcion, "Especifique Descripcion"); Correcto = false; }
             if (txtUnidad.Text.Trim() == "")
-            { epError.SetError(txtUnidad, "Especifique Unidad"); b = false; }
-            return b;
+            { epError.SetError(txtUnidad, "Especifique Unidad"); Correcto = false; }
+            return Correcto;
         }
 
         private bool VerificarPresentacion()
         {
-            bool b = true;
+            bool Correcto = true;
             epError.Clear();
             if (txtPresentacion.Text.Trim() == "")
-            { epError.SetError(txtPresentacion, "Especifique Descripcion"); b = false; }
+            { epError.SetError(txtPresentacion, "Especifique Descripcion"); Correcto = false; }
             if (Convert.ToDecimal(txtRendimiento.Value) < 0.0001M)
-            { epError.SetError(txtRendimiento, "Especifique Rendimiento"); b = false; }
-            return b;
+            { epError.SetError(txtRendimiento, "Especifique Rendimiento"); Correcto = false; }
+            return Correcto;
         }
 
         private void txtBuscar_TextChanged(object sender, EventArgs e)
