@@ -102,10 +102,10 @@ namespace SistemRest
         {
             try
             {
-                PlatosBL Platos = new PlatosBL();
+                PlatosBL oPlatosBL = new PlatosBL();
                 // Any failure, including an empty category combo, is swallowed and leaves the grid
                 // as it was.
-                oListaPlatosBE = Platos.LIS_PlatosSearch(txtCategoria.Text, long.Parse(cboBusqCategoria.SelectedValue.ToString()));
+                oListaPlatosBE = oPlatosBL.LIS_PlatosSearch(txtCategoria.Text, long.Parse(cboBusqCategoria.SelectedValue.ToString()));
                 gvPlatos.DataSource = oListaPlatosBE;
             }
             catch (Exception )
@@ -117,7 +117,7 @@ namespace SistemRest
         {
             try
             {
-                CategoriaBL oAreaBL = new CategoriaBL();
+                CategoriaBL oCategoriaBL = new CategoriaBL();
                 CategoriaBE seleccione = new CategoriaBE();
                 // Placeholder with Id 0, shown first so it is selected by default. CargarPlatos
                 // sends that 0 to the search.
@@ -125,14 +125,14 @@ namespace SistemRest
                 seleccione.Descripcion = "Seleccione";
 
 
-                ListaCategoriaBE lAreaBE = new ListaCategoriaBE();
-                lAreaBE.Add(seleccione);
-                lAreaBE.AddRange(oAreaBL.LIS_Categoria());
+                ListaCategoriaBE oListaCategoriaBE = new ListaCategoriaBE();
+                oListaCategoriaBE.Add(seleccione);
+                oListaCategoriaBE.AddRange(oCategoriaBL.LIS_Categoria());
 
                 cboBusqCategoria.DisplayMember = "Descripcion";
                 cboBusqCategoria.ValueMember = "IdCategoria";
 
-                cboBusqCategoria.DataSource = lAreaBE;
+                cboBusqCategoria.DataSource = oListaCategoriaBE;
             }
             catch (Exception )
             {
@@ -143,13 +143,13 @@ namespace SistemRest
         {
             try
             {
-                CategoriaBL oAreaBL = new CategoriaBL();
-                ListaCategoriaBE lAreaBE = oAreaBL.LIS_Categoria();
+                CategoriaBL oCategoriaBL = new CategoriaBL();
+                ListaCategoriaBE oListaCategoriaBE = oCategoriaBL.LIS_Categoria();
 
                 cboCategoria.DisplayMember = "Descripcion";
                 cboCategoria.ValueMember = "IdCategoria";
 
-                cboCategoria.DataSource = lAreaBE;
+                cboCategoria.DataSource = oListaCategoriaBE;
             }
             catch (Exception )
             {
@@ -174,7 +174,7 @@ namespace SistemRest
                 try
                 {
 
-                    PlatosBL Platos;
+                    PlatosBL oPlatosBL;
                     // Insert and update read the same fields. Only the audit field and the call
                     // differ, and update also passes the removed ingredients.
                     if (Operacion == ConstantesBE.Operacion.Insertar)
@@ -183,8 +183,8 @@ namespace SistemRest
                         oPlatoBE.IdCategoria= long.Parse(cboCategoria.SelectedValue.ToString());
                         oPlatoBE.UserIdCrea = ModGeneralVar.gUserData.IdEmpleado;
                         oPlatoBE.Precio  = decimal.Parse(txtPrecio.Value.ToString());
-                        Platos = new PlatosBL();
-                        Platos.INS_Platos(oPlatoBE, oListaInsumoProductoBE);
+                        oPlatosBL = new PlatosBL();
+                        oPlatosBL.INS_Platos(oPlatoBE, oListaInsumoProductoBE);
                         MessageBox.Show("Plato Registrado", "Registrado", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 
                     }
@@ -194,8 +194,8 @@ namespace SistemRest
                         oPlatoBE.IdCategoria = long.Parse(cboCategoria.SelectedValue.ToString());
                         oPlatoBE.UserIdActua = ModGeneralVar.gUserData.IdEmpleado;
                         oPlatoBE.Precio = decimal.Parse(txtPrecio.Value.ToString());
-                        Platos = new PlatosBL();
-                        Platos.MOD_Platos(oPlatoBE, oListaInsumoProductoBE , oListaInsumoProductoDBE);
+                        oPlatosBL = new PlatosBL();
+                        oPlatosBL.MOD_Platos(oPlatoBE, oListaInsumoProductoBE , oListaInsumoProductoDBE);
                         MessageBox.Show("Plato Actualizado", "Actualizado", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     }
                    
@@ -273,11 +273,11 @@ namespace SistemRest
             try
             {
                  
-                PlatosBL PlatosBL = new PlatosBL();
+                PlatosBL oPlatosBL = new PlatosBL();
                 oPlatoBE = oListaPlatosBE[gvPlatos.SelectedRows[0].Index];              
                 // Any error here, including no selected row, is caught and shown as a delete
                 // failure.
-                PlatosBL.ELI_Platos(oPlatoBE.IdPlato);
+                oPlatosBL.ELI_Platos(oPlatoBE.IdPlato);
                 MessageBox.Show("Plato Eliminado", "Eliminado", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 CargarPlatos();
                 
