@@ -81,8 +81,7 @@ namespace SistemRest
 				GroupBox groupBox = new GroupBox();
 				groupBox.Name = "gbDelivery";
 				groupBox.Size = new Size(627,68);
-				var _with1 = groupBox;
-				_with1.Location = new Point(30, 590);
+				groupBox.Location = new Point(30, 590);
 				int i = 0;
 				foreach (MezaBE item in lstMesa) {
 					Button button = new Button();
@@ -239,10 +238,10 @@ namespace SistemRest
 				pedido.ShowDialog();
 			}
 
-			GroupBox tlp = (GroupBox)this.Controls.Find("gbDelivery", false).FirstOrDefault();
-			tlp.Dispose();
+			GroupBox gbDelivery = (GroupBox)this.Controls.Find("gbDelivery", false).FirstOrDefault();
+			gbDelivery.Dispose();
 			CargarDeliverys();
-			tlp.Refresh();
+			gbDelivery.Refresh();
 		}
 
 		private void tsmCategorias_Click(object sender, EventArgs e)
@@ -271,9 +270,9 @@ namespace SistemRest
 			this.Controls.Remove(tlp);
 			tlp?.Dispose();
 			CargarMesas();
-			GroupBox tlp2 = (GroupBox)this.Controls.Find("gbDelivery", false).FirstOrDefault();
-			this.Controls.Remove(tlp2);
-			tlp2?.Dispose();
+			GroupBox gbDelivery = (GroupBox)this.Controls.Find("gbDelivery", false).FirstOrDefault();
+			this.Controls.Remove(gbDelivery);
+			gbDelivery?.Dispose();
 			CargarDeliverys();
 		}
 
@@ -349,8 +348,8 @@ namespace SistemRest
 
 		private void tsmDatosEmpresa_Click(object sender, EventArgs e)
 		{
-			Empresa oCategorias = new Empresa();
-			oCategorias.ShowDialog();
+			Empresa oEmpresa = new Empresa();
+			oEmpresa.ShowDialog();
 		}
 
 		private void tsmCorreo_Click(object sender, EventArgs e)
@@ -380,9 +379,9 @@ namespace SistemRest
 		private void btnSalir_Click(object sender, EventArgs e)
 		{
 			// Owner is read before Close, and it must be a Welcome form for the cast to succeed.
-			Welcome ew = (Welcome) Owner;
+			Welcome oWelcome = (Welcome) Owner;
 			Close();
-			ew.CargarUsuarios();
+			oWelcome.CargarUsuarios();
 		}
 
 		private void tsmReportedeCompras_Click(object sender, EventArgs e)
