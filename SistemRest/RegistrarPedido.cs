@@ -705,7 +705,7 @@ namespace SistemRest
                                                             Precio = t.Precio,
                                                             Cantidad = 1,
                                                             SubTotal = t.Precio,
-                                                            Operacion = 1
+                                                            Operacion = ConstantesBE.Operacion.Insertar
                                                         }).FirstOrDefault();
 
                     if (oListaPedidoDetalleBE.Where(t => t.IdPlato == oPedidoDetalleBE.IdPlato).FirstOrDefault() != null)
