@@ -861,10 +861,10 @@ namespace SistemRest
             Nota Frm = new Nota();
             Frm.txtNota.Text = oListaPedidoDetalleBE[gvPedido.SelectedRows[0].Index].Nota;
             Frm.ShowDialog();
-            string Text = Frm.txtNota.Text;
+            string TextoNota = Frm.txtNota.Text;
             Frm.txtNota.SelectedText = "";
             Frm.Dispose();
-            oListaPedidoDetalleBE[gvPedido.SelectedRows[0].Index].Nota = Text;
+            oListaPedidoDetalleBE[gvPedido.SelectedRows[0].Index].Nota = TextoNota;
 
             if (oListaPedidoDetalleBE[gvPedido.SelectedRows[0].Index].IdPedido_Detalle == 0)
             {
@@ -1050,8 +1050,7 @@ namespace SistemRest
                     if (objCategoriaBE.Imagen != null)
                     {
                         MemoryStream ms = new MemoryStream(objCategoriaBE.Imagen);
-                        System.Drawing.Bitmap Objbit = new System.Drawing.Bitmap(ms);
-                        Boton.BackgroundImage = Objbit;
+                        Boton.BackgroundImage = new System.Drawing.Bitmap(ms);
                         Boton.BackgroundImageLayout = ImageLayout.Stretch;
                     }
                     Boton.Click += new EventHandler(CargarPlatos);
