@@ -33,8 +33,8 @@ namespace SistemRest
         { //Importe total
 
             MovimientoBL oMovimientoBL = new MovimientoBL();
-            ListaMovimientoBE oLstIngresosBE = oMovimientoBL.LIS_MovimientoporTipo((long)ConstantesBE.TipoMovimiento.Ingreso, ModGeneralVar.gCajaData.IdCaja);
-            ListaMovimientoBE oLstEgresosBE = oMovimientoBL.LIS_MovimientoporTipo((long)ConstantesBE.TipoMovimiento.Egreso, ModGeneralVar.gCajaData.IdCaja);
+            ListaMovimientoBE oLstIngresosBE = oMovimientoBL.LIS_MovimientoporTipo(ConstantesBE.TipoMovimiento.Ingreso, ModGeneralVar.gCajaData.IdCaja);
+            ListaMovimientoBE oLstEgresosBE = oMovimientoBL.LIS_MovimientoporTipo(ConstantesBE.TipoMovimiento.Egreso, ModGeneralVar.gCajaData.IdCaja);
 
             PedidoBL oPedidoBL = new PedidoBL();
             ListaPedido_DetalleBE oLstVentaRealizadaBE = oPedidoBL.LIS_PedidoporCaja(ModGeneralVar.gCajaData.IdCaja);
