@@ -206,14 +206,14 @@ namespace SistemRest
                             objCierreDetalleBE.Cantidad = long.Parse((txtCantidad.Value).ToString());  ///Cantidad
                             objCierreDetalleBE.ValorDecimal = decimal.Parse(cboBillete.SelectedValue.ToString());
 
-                            decimal? cantidad = objCierreDetalleBE.Cantidad * objCierreDetalleBE.ValorDecimal;
+                            decimal? ImporteDolares = objCierreDetalleBE.Cantidad * objCierreDetalleBE.ValorDecimal;
 
 
                             decimal TipoCambio = ModGeneralVar.gCajaData.TipoCambio;
                             // Dollar rows are stored converted with the register's exchange rate,
                             // so every row adds up in one currency. Example: 3 notes of 20 at a
                             // rate of 3.5 give 60 × 3.5 = 210.
-                            objCierreDetalleBE.Importe = cantidad * TipoCambio;
+                            objCierreDetalleBE.Importe = ImporteDolares * TipoCambio;
 
                             break;
                         case ConstantesBE.TipoPago.Visa:
