@@ -24,7 +24,7 @@ namespace SistemRest
             this.rdtpFin = new Telerik.WinControls.UI.RadDateTimePicker();
             this.btnBuscar = new System.Windows.Forms.Button();
             this.gvCompras = new System.Windows.Forms.DataGridView();
-            this.IdCategoria = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.IdCompra = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.Documento = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.NroDoc = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.Proveedor = new System.Windows.Forms.DataGridViewTextBoxColumn();
@@ -145,7 +145,7 @@ namespace SistemRest
             // gvCompras
             // 
             this.gvCompras.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
-            this.IdCategoria,
+            this.IdCompra,
             this.Documento,
             this.NroDoc,
             this.Proveedor,
@@ -156,12 +156,12 @@ namespace SistemRest
             this.gvCompras.Size = new System.Drawing.Size(572, 360);
             this.gvCompras.TabIndex = 5;
             // 
-            // IdCategoria
+            // IdCompra
             // 
-            this.IdCategoria.DataPropertyName = "IdCompra";
-            this.IdCategoria.HeaderText = "IdCompra";
-            this.IdCategoria.Name = "IdCategoria";
-            this.IdCategoria.Visible = false;
+            this.IdCompra.DataPropertyName = "IdCompra";
+            this.IdCompra.HeaderText = "IdCompra";
+            this.IdCompra.Name = "IdCompra";
+            this.IdCompra.Visible = false;
             // 
             // Documento
             // 
@@ -573,7 +573,7 @@ namespace SistemRest
         private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn3;
         private System.Windows.Forms.DataGridViewTextBoxColumn Costo;
         private System.Windows.Forms.DataGridViewTextBoxColumn Total;
-        private System.Windows.Forms.DataGridViewTextBoxColumn IdCategoria;
+        private System.Windows.Forms.DataGridViewTextBoxColumn IdCompra;
         private System.Windows.Forms.DataGridViewTextBoxColumn NroDoc;
         private System.Windows.Forms.DataGridViewTextBoxColumn Documento;
         private System.Windows.Forms.DataGridViewTextBoxColumn Proveedor;

@@ -23,7 +23,7 @@ namespace SistemRest
             this.label6 = new System.Windows.Forms.Label();
             this.cboBusqCategoria = new System.Windows.Forms.ComboBox();
             this.gvPlatos = new System.Windows.Forms.DataGridView();
-            this.IdCategoria = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.IdPlato = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.Categoria = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.Nombre = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.btnEditar = new System.Windows.Forms.Button();
@@ -132,7 +132,7 @@ namespace SistemRest
             // gvPlatos
             // 
             this.gvPlatos.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
-            this.IdCategoria,
+            this.IdPlato,
             this.Categoria,
             this.Nombre});
             this.gvPlatos.Location = new System.Drawing.Point(8, 42);
@@ -140,12 +140,12 @@ namespace SistemRest
             this.gvPlatos.Size = new System.Drawing.Size(512, 350);
             this.gvPlatos.TabIndex = 4;
             // 
-            // IdCategoria
+            // IdPlato
             // 
-            this.IdCategoria.DataPropertyName = "IdPlato";
-            this.IdCategoria.HeaderText = "IdPlato";
-            this.IdCategoria.Name = "IdCategoria";
-            this.IdCategoria.Visible = false;
+            this.IdPlato.DataPropertyName = "IdPlato";
+            this.IdPlato.HeaderText = "IdPlato";
+            this.IdPlato.Name = "IdPlato";
+            this.IdPlato.Visible = false;
             // 
             // Categoria
             // 
@@ -515,7 +515,7 @@ namespace SistemRest
         private System.Windows.Forms.TabControl tbProducto;
         private System.Windows.Forms.TabPage tpProducto;
         private System.Windows.Forms.TabPage tpRegistro;
-        private System.Windows.Forms.DataGridViewTextBoxColumn IdCategoria;
+        private System.Windows.Forms.DataGridViewTextBoxColumn IdPlato;
         private System.Windows.Forms.DataGridViewTextBoxColumn Categoria;
         private System.Windows.Forms.DataGridViewTextBoxColumn Nombre;
         private Telerik.WinControls.UI.RadMultiColumnComboBox radMultiColumnComboBox1;
