@@ -1010,19 +1010,19 @@ namespace SistemRest
                 long CantidadConlumn = 4;
                 double CantidadRow = oListaCategoriaBE.Count() / (double)CantidadConlumn;
                 string CantAux = Math.Round(CantidadRow + 1, 0, MidpointRounding.AwayFromZero).ToString();
-                long FilasStr = long.Parse(CantAux);
+                long Filas = long.Parse(CantAux);
 
                 // Seteo base
                 long Espacio = tpCategorias.Width;
                 const long Altura = 80; // Cada botón tendrá esta medida en la columna y fila.
-                long tamPanel = Altura * FilasStr;
+                long tamPanel = Altura * Filas;
                 long Margen = 0;
                 // Creamos el Panel principal el cual contendrá la grilla armada.
                 TableLayoutPanel tlp = new TableLayoutPanel();
                 tlp.CellBorderStyle = TableLayoutPanelCellBorderStyle.None;
                 tlp.Size = new Size((int)Espacio, (int)tamPanel);
                 tlp.ColumnCount = (int)CantidadConlumn;
-                tlp.RowCount = (int)FilasStr;
+                tlp.RowCount = (int)Filas;
                 tlp.Padding = new Padding((int)Margen, (int)Margen, (int)Margen, (int)Margen);
 
                 Espacio = (Espacio - (CantidadConlumn * 2)) / CantidadConlumn;
@@ -1031,7 +1031,7 @@ namespace SistemRest
                 {
                     tlp.ColumnStyles.Add(new ColumnStyle(SizeType.Absolute, Espacio));
                 }
-                for (long iRow = 0; iRow < FilasStr; iRow++)
+                for (long iRow = 0; iRow < Filas; iRow++)
                 {
                     tlp.RowStyles.Add(new RowStyle(SizeType.Absolute, Altura));
                 }
@@ -1089,12 +1089,12 @@ namespace SistemRest
                 long CantidadConlumn = 4;
                 double CantidadRow = oListaPlatosBE.Count() / (double)CantidadConlumn;
                 string CantAux = Math.Round(CantidadRow + 1, 0, MidpointRounding.AwayFromZero).ToString();
-                long FilasStr = long.Parse(CantAux);
+                long Filas = long.Parse(CantAux);
 
                 //Seteo base
                 long Espacio = lblTitulo.Width - 20;
                 const long Altura = 70;// Cada botón tendrá esta medida en la columna y fila.
-                long tamPanel = Altura * FilasStr;
+                long tamPanel = Altura * Filas;
                 long Margen = 0;
 
                 // Creamos el Panel principal el cual contendrá la grilla armada.
@@ -1102,7 +1102,7 @@ namespace SistemRest
                 tlp.CellBorderStyle = TableLayoutPanelCellBorderStyle.None;
                 tlp.Size = new Size((int)Espacio, (int)tamPanel);
                 tlp.ColumnCount = (int)CantidadConlumn;
-                tlp.RowCount = (int)FilasStr;
+                tlp.RowCount = (int)Filas;
                 tlp.Padding = new Padding((int)Margen, (int)Margen, (int)Margen, (int)Margen);
 
                 Espacio = (Espacio - (CantidadConlumn * 2)) / CantidadConlumn;
@@ -1112,7 +1112,7 @@ namespace SistemRest
                 {
                     tlp.ColumnStyles.Add(new ColumnStyle(SizeType.Absolute, Espacio));
                 }
-                for (long iRow = 0; iRow < FilasStr; iRow++)
+                for (long iRow = 0; iRow < Filas; iRow++)
                 {
                     tlp.RowStyles.Add(new RowStyle(SizeType.Absolute, Altura));
                 }
