@@ -94,34 +94,34 @@ namespace SistemRest
 
         private bool VerificarDatosCompra()
         {
-            bool b = true;
+            bool Correcto = true;
             // Only the document number and the existence of at least one line are checked here.
             if (txtNroDocumento.Text == "")
             {
                 epError.SetError(txtNroDocumento, "Especifique Numero de Documento");
-                b = false;
+                Correcto = false;
             }
             if (gvCompra.Rows.Count == 0)
             {
                 modGeneral_Function.MensajeError("Especifique Presentaciones a Comprar");
-                b = false;
+                Correcto = false;
             }
-            return b;
+            return Correcto;
         }
 
         private bool VerificarDatos()
         {
-            bool b = true;
+            bool Correcto = true;
             if (cboPresentacion.SelectedValue == null)
             {
                 epError.SetError(cboPresentacion, "Seleccione una Presentacion");
-                b = false;
+                Correcto = false;
             }
             // Zero or negative quantities are rejected. The smallest accepted quantity is 0.0001.
             if (Convert.ToDecimal(txtCantidad.Value) < 0.0001M)
             {
                 epError.SetError(txtCantidad, "Especifique Cantidad");
-                b = false;
+                Correcto = false;
             }
 
             // Only new lines are checked for duplicates. In update mode the line being edited
@@ -129,12 +129,12 @@ namespace SistemRest
             if ((oListaPresentacionCompraBE.Where(t => t.IdPresentacion == oPresentacionSel.IdPresentacion).FirstOrDefault() != null) && OpPresentacion == ConstantesBE.Operacion.Insertar)
             {
                 modGeneral_Function.MensajeError("Ya se ingreso la Presentación Seleccionada");
-                b = false;
+                Correcto = false;
             }
-            return b;
+            return Correcto;
         }
 
-        private void RegistrarCategorias_Load(object sender, EventArgs e)
+        private void Compras_Load(object sender, EventArgs e)
         {
             rdtpFin.Value = DateTime.Now;
             rdtFechaCompra.Value = DateTime.Now;
@@ -241,8 +241,8 @@ namespace SistemRest
                     oCompraBE.EsActivo = true;
                     oCompraBE.UserIdCrea = ModGeneralVar.gUserData.IdEmpleado;
 
-                    CompraBL photelBL = new CompraBL();
-                    photelBL.INS_Compra(oCompraBE, oListaPresentacionCompraBE);
+                    CompraBL oCompraBL = new CompraBL();
+                    oCompraBL.INS_Compra(oCompraBE, oListaPresentacionCompraBE);
 
                     MessageBox.Show("Compra Registrada", "Registrado", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 
@@ -257,8 +257,8 @@ namespace SistemRest
                     
                     oCompraBE.UserIdActua = ModGeneralVar.gUserData.IdEmpleado;
 
-                    CompraBL photelBL = new CompraBL();
-                    photelBL.MOD_Compra(oCompraBE, oListaPresentacionCompraBE, oListaPresentacionCompraDBE);
+                    CompraBL oCompraBL = new CompraBL();
+                    oCompraBL.MOD_Compra(oCompraBE, oListaPresentacionCompraBE, oListaPresentacionCompraDBE);
 
                     MessageBox.Show("Compra Actualizada", "Actualizado", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 
@@ -325,7 +325,7 @@ namespace SistemRest
         {
             try
             {
-                PlatosBL photelBL = new PlatosBL();
+                PlatosBL oPlatosBL = new PlatosBL();
 
                 oCompraBE = oListaCompraBE[gvCompras.SelectedRows[0].Index];
                 CargarCompras();

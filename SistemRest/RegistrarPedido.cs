@@ -705,7 +705,7 @@ namespace SistemRest
                                                             Precio = t.Precio,
                                                             Cantidad = 1,
                                                             SubTotal = t.Precio,
-                                                            Operacion = 1
+                                                            Operacion = ConstantesBE.Operacion.Insertar
                                                         }).FirstOrDefault();
 
                     if (oListaPedidoDetalleBE.Where(t => t.IdPlato == oPedidoDetalleBE.IdPlato).FirstOrDefault() != null)
@@ -861,10 +861,10 @@ namespace SistemRest
             Nota Frm = new Nota();
             Frm.txtNota.Text = oListaPedidoDetalleBE[gvPedido.SelectedRows[0].Index].Nota;
             Frm.ShowDialog();
-            string Text = Frm.txtNota.Text;
+            string TextoNota = Frm.txtNota.Text;
             Frm.txtNota.SelectedText = "";
             Frm.Dispose();
-            oListaPedidoDetalleBE[gvPedido.SelectedRows[0].Index].Nota = Text;
+            oListaPedidoDetalleBE[gvPedido.SelectedRows[0].Index].Nota = TextoNota;
 
             if (oListaPedidoDetalleBE[gvPedido.SelectedRows[0].Index].IdPedido_Detalle == 0)
             {
@@ -1010,19 +1010,19 @@ namespace SistemRest
                 long CantidadConlumn = 4;
                 double CantidadRow = oListaCategoriaBE.Count() / (double)CantidadConlumn;
                 string CantAux = Math.Round(CantidadRow + 1, 0, MidpointRounding.AwayFromZero).ToString();
-                long FilasStr = long.Parse(CantAux);
+                long Filas = long.Parse(CantAux);
 
                 // Seteo base
                 long Espacio = tpCategorias.Width;
                 const long Altura = 80; // Cada botón tendrá esta medida en la columna y fila.
-                long tamPanel = Altura * FilasStr;
+                long tamPanel = Altura * Filas;
                 long Margen = 0;
                 // Creamos el Panel principal el cual contendrá la grilla armada.
                 TableLayoutPanel tlp = new TableLayoutPanel();
                 tlp.CellBorderStyle = TableLayoutPanelCellBorderStyle.None;
                 tlp.Size = new Size((int)Espacio, (int)tamPanel);
                 tlp.ColumnCount = (int)CantidadConlumn;
-                tlp.RowCount = (int)FilasStr;
+                tlp.RowCount = (int)Filas;
                 tlp.Padding = new Padding((int)Margen, (int)Margen, (int)Margen, (int)Margen);
 
                 Espacio = (Espacio - (CantidadConlumn * 2)) / CantidadConlumn;
@@ -1031,7 +1031,7 @@ namespace SistemRest
                 {
                     tlp.ColumnStyles.Add(new ColumnStyle(SizeType.Absolute, Espacio));
                 }
-                for (long iRow = 0; iRow < FilasStr; iRow++)
+                for (long iRow = 0; iRow < Filas; iRow++)
                 {
                     tlp.RowStyles.Add(new RowStyle(SizeType.Absolute, Altura));
                 }
@@ -1050,8 +1050,7 @@ namespace SistemRest
                     if (objCategoriaBE.Imagen != null)
                     {
                         MemoryStream ms = new MemoryStream(objCategoriaBE.Imagen);
-                        System.Drawing.Bitmap Objbit = new System.Drawing.Bitmap(ms);
-                        Boton.BackgroundImage = Objbit;
+                        Boton.BackgroundImage = new System.Drawing.Bitmap(ms);
                         Boton.BackgroundImageLayout = ImageLayout.Stretch;
                     }
                     Boton.Click += new EventHandler(CargarPlatos);
@@ -1090,12 +1089,12 @@ namespace SistemRest
                 long CantidadConlumn = 4;
                 double CantidadRow = oListaPlatosBE.Count() / (double)CantidadConlumn;
                 string CantAux = Math.Round(CantidadRow + 1, 0, MidpointRounding.AwayFromZero).ToString();
-                long FilasStr = long.Parse(CantAux);
+                long Filas = long.Parse(CantAux);
 
                 //Seteo base
                 long Espacio = lblTitulo.Width - 20;
                 const long Altura = 70;// Cada botón tendrá esta medida en la columna y fila.
-                long tamPanel = Altura * FilasStr;
+                long tamPanel = Altura * Filas;
                 long Margen = 0;
 
                 // Creamos el Panel principal el cual contendrá la grilla armada.
@@ -1103,7 +1102,7 @@ namespace SistemRest
                 tlp.CellBorderStyle = TableLayoutPanelCellBorderStyle.None;
                 tlp.Size = new Size((int)Espacio, (int)tamPanel);
                 tlp.ColumnCount = (int)CantidadConlumn;
-                tlp.RowCount = (int)FilasStr;
+                tlp.RowCount = (int)Filas;
                 tlp.Padding = new Padding((int)Margen, (int)Margen, (int)Margen, (int)Margen);
 
                 Espacio = (Espacio - (CantidadConlumn * 2)) / CantidadConlumn;
@@ -1113,7 +1112,7 @@ namespace SistemRest
                 {
                     tlp.ColumnStyles.Add(new ColumnStyle(SizeType.Absolute, Espacio));
                 }
-                for (long iRow = 0; iRow < FilasStr; iRow++)
+                for (long iRow = 0; iRow < Filas; iRow++)
                 {
                     tlp.RowStyles.Add(new RowStyle(SizeType.Absolute, Altura));
                 }
