@@ -94,10 +94,6 @@ namespace appDataAccess.Extensions
             cmd.Parameters.RemoveAt(0);
 
              
-            // SQLiteParameterCollection.CopyTo is not implemented, so the snapshot is taken by
-            // enumerating the collection.
-            SQLiteParameter[] cmdParameterArray = cmd.Parameters.Cast<SQLiteParameter>().ToArray();
-
             // The dictionary holds the parameter objects themselves rather than copies of their
             // values, so values filled in during execution can be read from them. The text's ?
             // marks are plain inputs, one unnamed parameter each, so none is collected here.
@@ -145,10 +141,6 @@ namespace appDataAccess.Extensions
             cmd.Parameters.RemoveAt(0);
 
              
-            // SQLiteParameterCollection.CopyTo is not implemented, so the snapshot is taken by
-            // enumerating the collection.
-            SQLiteParameter[] cmdParameterArray = cmd.Parameters.Cast<SQLiteParameter>().ToArray();
-
             // One unnamed parameter for each ? mark of the text, bound by position.
             while (cmd.Parameters.Count < parameters.Length) cmd.Parameters.Add(new SQLiteParameter());
             for (long i = 0; i < parameters.Count(); i++)
@@ -192,10 +184,6 @@ namespace appDataAccess.Extensions
             cmd.Parameters.RemoveAt(0);
 
              
-            // SQLiteParameterCollection.CopyTo is not implemented, so the snapshot is taken by
-            // enumerating the collection.
-            SQLiteParameter[] cmdParameterArray = cmd.Parameters.Cast<SQLiteParameter>().ToArray();
-
             while (cmd.Parameters.Count < parameters.Length) cmd.Parameters.Add(new SQLiteParameter());
             for (long i = 0; i < parameters.Count(); i++)
             {
@@ -227,10 +215,6 @@ namespace appDataAccess.Extensions
             cmd.Parameters.RemoveAt(0);
 
              
-            // SQLiteParameterCollection.CopyTo is not implemented, so the snapshot is taken by
-            // enumerating the collection.
-            SQLiteParameter[] cmdParameterArray = cmd.Parameters.Cast<SQLiteParameter>().ToArray();
-
             while (cmd.Parameters.Count < parameters.Length) cmd.Parameters.Add(new SQLiteParameter());
             for (int i = 0; i < parameters.Count(); i++)
             {
