@@ -49,16 +49,16 @@ namespace appDataAccess.Extensions
             // Values are matched to the ? marks of the text by position, one unnamed parameter
             // each, so the arguments must follow the order of the marks.
             while (cmd.Parameters.Count < parameters.Length) cmd.Parameters.Add(new SQLiteParameter());
-            for (long i = 0; i < parameters.Count(); i++)
+            for (int i = 0; i < parameters.Count(); i++)
             {
                 // A null argument is sent as DBNull.Value so the provider writes a database NULL.
                 if (parameters[i] == null)
                 {
-                    cmd.Parameters[(int)i].Value = DBNull.Value;
+                    cmd.Parameters[i].Value = DBNull.Value;
                 }
                 else
                 {
-                    cmd.Parameters[(int)i].Value = parameters[i];
+                    cmd.Parameters[i].Value = parameters[i];
                 }
 
             }
@@ -143,15 +143,15 @@ namespace appDataAccess.Extensions
              
             // One unnamed parameter for each ? mark of the text, bound by position.
             while (cmd.Parameters.Count < parameters.Length) cmd.Parameters.Add(new SQLiteParameter());
-            for (long i = 0; i < parameters.Count(); i++)
+            for (int i = 0; i < parameters.Count(); i++)
             {
                 if (parameters[i] == null)
                 {
-                    cmd.Parameters[(int)i].Value = DBNull.Value;
+                    cmd.Parameters[i].Value = DBNull.Value;
                 }
                 else
                 {
-                    cmd.Parameters[(int)i].Value = parameters[i];
+                    cmd.Parameters[i].Value = parameters[i];
                 }
 
             }
@@ -185,11 +185,11 @@ namespace appDataAccess.Extensions
 
              
             while (cmd.Parameters.Count < parameters.Length) cmd.Parameters.Add(new SQLiteParameter());
-            for (long i = 0; i < parameters.Count(); i++)
+            for (int i = 0; i < parameters.Count(); i++)
             {
                 // Null arguments are passed through unchanged here rather than replaced by
                 // DBNull.Value.
-                cmd.Parameters[(int)i].Value = parameters[i];
+                cmd.Parameters[i].Value = parameters[i];
 
             }
             try { cmd.ExecuteNonQuery(); }
