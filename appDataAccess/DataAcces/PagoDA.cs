@@ -22,7 +22,7 @@ namespace appDataAccess.DataAcces
         public bool INS_Pago(PagoBE oPagoBE)
         {
             Pago item;
-            long? itemId; 
+            long itemId; 
             try
             {
                 item = new Pago(); 
@@ -33,7 +33,7 @@ namespace appDataAccess.DataAcces
                 itemId = (Entidades.Pago
                                 .Where(t => t.IdPedido == oPagoBE.IdPedido)
                                 .Select(t => (long?)t.ItemId).Max() + 1) ?? 1;
-                item.ItemId = long.Parse(itemId.ToString());
+                item.ItemId = itemId;
                 item.MontoPago = oPagoBE.MontoPago;
                 item.TipoPago = oPagoBE.TipoPago;
                 item.UserIdCrea = oPagoBE.UserIdCrea;
