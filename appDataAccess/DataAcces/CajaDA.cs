@@ -75,7 +75,7 @@ namespace appDataAccess.DataAcces
             {
                 // Returns the first row whose Estado is true, or null when none is open; closing
                 // fields such as MontoFinal and Diferencia are not copied.
-                rpta = Entidades.Caja.Where(t => t.Estado == true).Select(t => new CajaBE()
+                rpta = Entidades.Caja.Where(t => t.Estado == ConstantesBE.EstadoCaja.Abierta).Select(t => new CajaBE()
                 { 
                     IdCaja = t.IdCaja,
                     TipoCambio = t.TipoCambio,
