@@ -11,11 +11,9 @@ namespace appDataAccess.DataAcces
         {
             try
             {
-                EmpresaBE objEmpresaBE = new EmpresaBE();
-
                 // Only the row with IdEmpresa 1 is read, so the profile must be stored under that
                 // key; without it the method returns null.
-                objEmpresaBE = Entidades.Empresa.Where(t => t.IdEmpresa == 1)
+                EmpresaBE objEmpresaBE = Entidades.Empresa.Where(t => t.IdEmpresa == 1)
                         .Select(t => new EmpresaBE
                         {
                             IdEmpresa = t.IdEmpresa,

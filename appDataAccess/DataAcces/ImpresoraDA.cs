@@ -49,8 +49,7 @@ namespace appDataAccess.DataAcces
         {
             try
             {
-                Impresora oImpresora = new Impresora();
-                oImpresora = Entidades.Impresora.Where(t => t.Area == pImpresoraBE.Area).FirstOrDefault();
+                Impresora oImpresora = Entidades.Impresora.Where(t => t.Area == pImpresoraBE.Area).FirstOrDefault();
                 if (oImpresora == null)
                 {
                     oImpresora = new Impresora();
