@@ -45,7 +45,7 @@ namespace appDataAccess.DataAcces
                         // The register's opening amount is listed as one more income entry, dated
                         // when the register was created, with a fixed concept name and an empty
                         // note.
-                        var queryx = from Ca in Entidades.Caja
+                        var queryApertura = from Ca in Entidades.Caja
                                      where Ca.IdCaja == pintIdCaja
                                      select new MovimientoBE
                                      {
@@ -58,7 +58,7 @@ namespace appDataAccess.DataAcces
                         // The opening-amount query runs here, when Union enumerates it. If no
                         // register matches the id, nothing is added. Union also drops entries that
                         // compare equal under MovimientoBE's equality.
-                        list = list.Union(queryx).ToList();
+                        list = list.Union(queryApertura).ToList();
                     }
 
 
