@@ -215,32 +215,32 @@ namespace appDataAccess.DataAcces
 
             try
             {
-                ListaVwResumenVentaBE c = new ListaVwResumenVentaBE();
+                ListaVwResumenVentaBE lstVwResumenVentaBE = new ListaVwResumenVentaBE();
 
                 // The reader's column names must match the procedure's result set; a missing
                 // column throws when it is read.
                 // The reader is closed when the rows are read, or when reading one throws.
-                using (IDataReader R = Entidades.ExecuteStoredProcedure("SP_ResumenVentas", pintIdCaja))
-                while (R.Read())
+                using (IDataReader dr = Entidades.ExecuteStoredProcedure("SP_ResumenVentas", pintIdCaja))
+                while (dr.Read())
                 {
                     VwResumenVentaBE oVwResumenVentaBE = new VwResumenVentaBE();
                   
                     // Convert.ToInt32 throws on DBNull, so IdCaja and the other non-string columns
                     // must not be null.
-                    oVwResumenVentaBE.IdCaja = Convert.ToInt32(R["IdCaja"]);
+                    oVwResumenVentaBE.IdCaja = Convert.ToInt32(dr["IdCaja"]);
 
                     // Convert.ToString returns an empty string for DBNull, so a null Mozo or Meza
                     // does not throw.
-                    oVwResumenVentaBE.Mozo  = Convert.ToString(R["Mozo"]);
-                    oVwResumenVentaBE.Meza = Convert.ToString(R["Meza"]);
-                    oVwResumenVentaBE.Total = Convert.ToDecimal(R["Total"]);
-                    oVwResumenVentaBE.FechaCrea = Convert.ToDateTime(R["FechaCrea"]);
+                    oVwResumenVentaBE.Mozo  = Convert.ToString(dr["Mozo"]);
+                    oVwResumenVentaBE.Meza = Convert.ToString(dr["Meza"]);
+                    oVwResumenVentaBE.Total = Convert.ToDecimal(dr["Total"]);
+                    oVwResumenVentaBE.FechaCrea = Convert.ToDateTime(dr["FechaCrea"]);
 
 
-                    c.Add(oVwResumenVentaBE);
+                    lstVwResumenVentaBE.Add(oVwResumenVentaBE);
                 }
 
-                return c;
+                return lstVwResumenVentaBE;
             }
             catch (System.Exception ex)
             {
