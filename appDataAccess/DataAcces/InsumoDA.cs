@@ -21,12 +21,12 @@ namespace appDataAccess.DataAcces
             ListavWReportedeStock Insumos = new ListavWReportedeStock();
             try
             {
-                var v = Entidades.Insumo.Select(i => new appBusinessEntity.vWReportedeStock() { 
+                var vStock = Entidades.Insumo.Select(i => new appBusinessEntity.vWReportedeStock() { 
                     
                     IdInsumo = i.IdInsumo , Descripcion = i.Descripcion , Unidad = i.Unidad , Stock = i.Stock, Costo = i.Costo
                 }).ToList();
 
-                Insumos.AddRange(v);
+                Insumos.AddRange(vStock);
                 return Insumos;
             }
             catch (Exception e)
@@ -41,10 +41,10 @@ namespace appDataAccess.DataAcces
         {
             try
             {
-                ListaInsumoBE __Lista = new ListaInsumoBE();
+                ListaInsumoBE lstInsumoBE = new ListaInsumoBE();
 
                 //Sentencia
-                var vInsumoMod = Entidades
+                var vInsumos = Entidades
                                  .Insumo
                                  .Where(t => t.Descripcion.Contains( strInsumo ) || strInsumo == "" )
                                  .Select(t => new InsumoBE()
@@ -56,8 +56,8 @@ namespace appDataAccess.DataAcces
                                      Stock = t.Stock
                                  }).ToList();
 
-                __Lista.AddRange(vInsumoMod);
-                return __Lista;                       
+                lstInsumoBE.AddRange(vInsumos);
+                return lstInsumoBE;                       
             }
             catch (Exception ex)
             {
