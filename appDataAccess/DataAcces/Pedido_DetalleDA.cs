@@ -102,9 +102,9 @@ namespace appDataAccess.DataAcces
                 List<Pedido_Detalle> lista = Entidades.Pedido_Detalle.Where(t => t.IdPedido == pintIdPedido).ToList();
                 if (lista.Count > 0)
                 {
-                    foreach (var estado in lista)
+                    foreach (var oPedido_Detalle in lista)
                     {
-                        Entidades.Pedido_Detalle.DeleteObject(estado);
+                        Entidades.Pedido_Detalle.DeleteObject(oPedido_Detalle);
                         // Each deletion is saved on its own, so if a later save throws, the items
                         // deleted before it stay deleted.
                         Entidades.SaveChanges();
