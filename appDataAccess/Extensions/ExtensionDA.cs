@@ -49,16 +49,16 @@ namespace appDataAccess.Extensions
             // Values are matched to the ? marks of the text by position, one unnamed parameter
             // each, so the arguments must follow the order of the marks.
             while (cmd.Parameters.Count < parameters.Length) cmd.Parameters.Add(new SQLiteParameter());
-            for (long i = 0; i < parameters.Count(); i++)
+            for (int i = 0; i < parameters.Count(); i++)
             {
                 // A null argument is sent as DBNull.Value so the provider writes a database NULL.
                 if (parameters[i] == null)
                 {
-                    cmd.Parameters[(int)i].Value = DBNull.Value;
+                    cmd.Parameters[i].Value = DBNull.Value;
                 }
                 else
                 {
-                    cmd.Parameters[(int)i].Value = parameters[i];
+                    cmd.Parameters[i].Value = parameters[i];
                 }
 
             }
@@ -94,10 +94,6 @@ namespace appDataAccess.Extensions
             cmd.Parameters.RemoveAt(0);
 
              
-            // SQLiteParameterCollection.CopyTo is not implemented, so the snapshot is taken by
-            // enumerating the collection.
-            SQLiteParameter[] cmdParameterArray = cmd.Parameters.Cast<SQLiteParameter>().ToArray();
-
             // The dictionary holds the parameter objects themselves rather than copies of their
             // values, so values filled in during execution can be read from them. The text's ?
             // marks are plain inputs, one unnamed parameter each, so none is collected here.
@@ -145,21 +141,17 @@ namespace appDataAccess.Extensions
             cmd.Parameters.RemoveAt(0);
 
              
-            // SQLiteParameterCollection.CopyTo is not implemented, so the snapshot is taken by
-            // enumerating the collection.
-            SQLiteParameter[] cmdParameterArray = cmd.Parameters.Cast<SQLiteParameter>().ToArray();
-
             // One unnamed parameter for each ? mark of the text, bound by position.
             while (cmd.Parameters.Count < parameters.Length) cmd.Parameters.Add(new SQLiteParameter());
-            for (long i = 0; i < parameters.Count(); i++)
+            for (int i = 0; i < parameters.Count(); i++)
             {
                 if (parameters[i] == null)
                 {
-                    cmd.Parameters[(int)i].Value = DBNull.Value;
+                    cmd.Parameters[i].Value = DBNull.Value;
                 }
                 else
                 {
-                    cmd.Parameters[(int)i].Value = parameters[i];
+                    cmd.Parameters[i].Value = parameters[i];
                 }
 
             }
@@ -192,16 +184,12 @@ namespace appDataAccess.Extensions
             cmd.Parameters.RemoveAt(0);
 
              
-            // SQLiteParameterCollection.CopyTo is not implemented, so the snapshot is taken by
-            // enumerating the collection.
-            SQLiteParameter[] cmdParameterArray = cmd.Parameters.Cast<SQLiteParameter>().ToArray();
-
             while (cmd.Parameters.Count < parameters.Length) cmd.Parameters.Add(new SQLiteParameter());
-            for (long i = 0; i < parameters.Count(); i++)
+            for (int i = 0; i < parameters.Count(); i++)
             {
                 // Null arguments are passed through unchanged here rather than replaced by
                 // DBNull.Value.
-                cmd.Parameters[(int)i].Value = parameters[i];
+                cmd.Parameters[i].Value = parameters[i];
 
             }
             try { cmd.ExecuteNonQuery(); }
@@ -227,10 +215,6 @@ namespace appDataAccess.Extensions
             cmd.Parameters.RemoveAt(0);
 
              
-            // SQLiteParameterCollection.CopyTo is not implemented, so the snapshot is taken by
-            // enumerating the collection.
-            SQLiteParameter[] cmdParameterArray = cmd.Parameters.Cast<SQLiteParameter>().ToArray();
-
             while (cmd.Parameters.Count < parameters.Length) cmd.Parameters.Add(new SQLiteParameter());
             for (int i = 0; i < parameters.Count(); i++)
             {
